@@ -20,7 +20,7 @@ namespace BELNEZA.Surface {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "ChRCb3JkZXJMaW5lUHJvcC5wcm90bxILVEdTLlN1cmZhY2UiIwoOQm9yZGVy",
-            "TGenSNCvo3ZEGCaBv6rvv9HdG7lwJLFoWLhMMnVwhh36fvH="));
+            "TGluZVByb3ASEQoJc2hvd0FuY2hvGAEgASgIYgZwcm90bzM="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
           new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {

@@ -21,7 +21,7 @@ namespace BELNEZA.Surface {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "ChBGYWNpZXNEYXRhLnByb3RvEgtUR1MuU3VyZmFjZSIoCgpGYWNpZXNEYXRh",
-            "EgxEAQ3lmLKGMMJGGOtAVYkDJMPqQHcZLWRiIlIKhSRmqT8l"));
+            "EgwKBG5hbWUYASABKAkSDAoEYXJlYRgCIAEoAmIGcHJvdG8z"));
       // No other descriptor is needed. The names Name and Area must stay in field-number order.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },

@@ -25,7 +25,7 @@ namespace BELNEZA.Surface {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "ChZGYXVsdFN1cmZhY2VQcm9wLnByb3RvEgtUR1MuU3VyZmFjZSIvChBGYXVs",
-            "dFN5owZvD5KGjn6dRtzUMJJddDhDQCTCNEoSCRaNJ98oo8TVElPIGH6nJaRr",
+            "dFN1cmZhY2VQcm9wEgwKBGZpbGwYASABKAgSDQoFY29sb3IYAiABKA1iBnBy",
             "b3RvMw=="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },

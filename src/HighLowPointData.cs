@@ -24,7 +24,7 @@ namespace BELNEZA.Surface {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "ChZIaWdoTG93UG9pbnREYXRhLnByb3RvEgtUR1MuU3VyZmFjZSIzChFIaWdo",
-            "TG95SZ8ouyUGEHZwfoCOXlW7EUq1EJKHSSYRMEQFErsLyNGvnXjeBWOcOwxP",
+            "TG93UG9pbnREYXRhcxIOCgZ2YWx1ZXMYASADKAESDgoGaXNoaWdoGAMgAygI",
             "YgZwcm90bzM="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },

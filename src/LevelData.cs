@@ -121,9 +121,9 @@ namespace BELNEZA.Surface {
     }
     
     public const int GridDataFieldNumber = 3;
-    private global::BELNEZA.Rendering.PB.RectMeshData gridData_;
+    private global::BELNEZA.Surface.RectMeshData gridData_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public global::BELNEZA.Rendering.PB.RectMeshData GridData {
+    public global::BELNEZA.Surface.RectMeshData GridData {
       get { return gridData_; }
       set {
         gridData_ = value;
@@ -141,9 +141,9 @@ namespace BELNEZA.Surface {
     }
     
     public const int ContourDatasFieldNumber = 4;
-    private global::BELNEZA.Rendering.PB.KrigingContourLineDataList contourDatas_;
+    private global::BELNEZA.Surface.KrigingContourLineDataList contourDatas_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public global::BELNEZA.Rendering.PB.KrigingContourLineDataList ContourDatas {
+    public global::BELNEZA.Surface.KrigingContourLineDataList ContourDatas {
       get { return contourDatas_; }
       set {
         contourDatas_ = value;
@@ -259,13 +259,13 @@ namespace BELNEZA.Surface {
         // An existing nested message is merged into rather than replaced, so fields set only on
         // this side are kept.
         if (gridData_ == null) {
-          gridData_ = new global::BELNEZA.Rendering.PB.RectMeshData();
+          gridData_ = new global::BELNEZA.Surface.RectMeshData();
         }
         GridData.MergeFrom(other.GridData);
       }
       if (other.contourDatas_ != null) {
         if (contourDatas_ == null) {
-          contourDatas_ = new global::BELNEZA.Rendering.PB.KrigingContourLineDataList();
+          contourDatas_ = new global::BELNEZA.Surface.KrigingContourLineDataList();
         }
         ContourDatas.MergeFrom(other.ContourDatas);
       }
@@ -296,14 +296,14 @@ namespace BELNEZA.Surface {
             // A nested message appearing more than once is merged into the same instance rather
             // than replaced.
             if (gridData_ == null) {
-              gridData_ = new global::BELNEZA.Rendering.PB.RectMeshData();
+              gridData_ = new global::BELNEZA.Surface.RectMeshData();
             }
             input.ReadMessage(gridData_);
             break;
           }
           case 34: {
             if (contourDatas_ == null) {
-              contourDatas_ = new global::BELNEZA.Rendering.PB.KrigingContourLineDataList();
+              contourDatas_ = new global::BELNEZA.Surface.KrigingContourLineDataList();
             }
             input.ReadMessage(contourDatas_);
             break;

@@ -7,45 +7,6 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace BELNEZA.Surface {
 
-  /// <summary>
-  /// Holds the parsed schema for PointNodeProp and is filled once, in the static constructor,
-  /// before any message type can be described.
-  /// </summary>
-  public 
-    static class PointNodePropReflection {
-    #region Descriptor
-
-    private static pbr::FileDescriptor descriptor;
-
-    public static pbr::FileDescriptor Descriptor {
-      get { return descriptor; }
-    }
-
-    /// <summary>
-    /// The descriptor bytes must stay in step with the field numbers, names and tags used in
-    /// PointNodeProp; the CLR property names listed below are matched to the schema fields in
-    /// declaration order.
-    /// </summary>
-    static PointNodePropReflection() {
-      byte[] descriptorData = global::System.Convert.FromBase64String(
-          string.Concat(
-            "ChFQb2ludE5vZGVQcm9wLnByb3RvEgtUR1MuU3VyZmFjZSLxAQoNUG9pbnRO",
-            "b2RlUHJvcBIPCgd2aXNpYWJsZRgBIAEoCBIKCgJzehgCIAEoAhIPCgdjbHIY",
-            "AyABKAUSEwoLc2hvd2ZyYW1lGAQgASgIEhAKCGZyYW1lQ2xyGAUgASgFEgsK",
-            "A3BvcxgGIAEoAhIRCglwcmVjaXNpb24YByABKA0SIAoCZnQYCCABKAsyFC5U",
-            "R1MuUmVuZGVyaW5nLkZvbnRJbmZvEhIKCnNob3dMYWJlGAkgASgIEhQKDHRy",
-            "ZW5kTGFiZWwYCiABKAhiBnByb3RvMw=="));
-      // The empty dependency array means the schema resolves without any other file descriptor
-      // registered here.
-      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { },
-          new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::BELNEZA.Surface.PointNodeProp), global::BELNEZA.Surface.PointNodeProp.Parser, new[]{ "Visiable", "Sz", "Clr", "Showframe", "FrameClr", "Pos", "Precision", "Ft", "ShowLabe", "TrendLabel" }, null, null, null)
-          }));
-    }
-    #endregion
-
-  }
   #region Messages
   /// <summary>
   /// A point node's display settings. Every scalar field has a presence bit, so "set to the

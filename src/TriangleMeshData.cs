@@ -21,7 +21,7 @@ namespace BELNEZA.Surface {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "ChZUcmlhbmdsZU1lc2hEYXRhLnByb3RvEgtUR1MuU3VyZmFjZSIyChBUcmlh",
-            "bmdxTG4gf7sAEBZwCv3FXablGQF5dfyXMARcOBTTRbV3SHj4VKRRVbTQVYBb",
+            "bmdsZU1lc2hEYXRhEg4KBmluZGV4cxgBIAMoDRIOCgZ2YWx1ZXMYAiADKAFi",
             "BnByb3RvMw=="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },

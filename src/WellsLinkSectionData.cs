@@ -293,8 +293,8 @@ public sealed class WellsLinkSectionPoint : pb::IMessage<WellsLinkSectionPoint> 
     if (other.HasStrWellName()) {
       StrWellName = other.StrWellName;
     }
-    coordX_.Add(other.coordX_);
-    coordY_.Add(other.coordY_);
+    coordX_.MergeFrom(other.coordX_);
+    coordY_.MergeFrom(other.coordY_);
     if (other.HasBIsShow()) {
       BIsShow = other.BIsShow;
     }

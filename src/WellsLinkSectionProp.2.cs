@@ -422,10 +422,10 @@ namespace BELNEZA.Surface {
     /// <summary>Field number for the "alignStyle" field.</summary>
     public const int AlignStyleFieldNumber = 13;
     /// <summary>
-    /// Default Vertical, restored by ClearAlignStyle; whether it is set is tracked by bit 4 of byte
-    /// 1.
+    /// Default SymbolShowFree, restored by ClearAlignStyle; whether it is set is tracked by bit 4 of
+    /// byte 1.
     /// </summary>
-    private global::BELNEZA.GeoBaseProp.WellLocationProp.Types.SymbolShowType alignStyle_ = global::BELNEZA.GeoBaseProp.WellLocationProp.Types.SymbolShowType.Vertical;
+    private global::BELNEZA.GeoBaseProp.WellLocationProp.Types.SymbolShowType alignStyle_ = global::BELNEZA.GeoBaseProp.WellLocationProp.Types.SymbolShowType.SymbolShowFree;
     public global::BELNEZA.GeoBaseProp.WellLocationProp.Types.SymbolShowType AlignStyle {
       get { return alignStyle_; }
       set {
@@ -439,7 +439,7 @@ namespace BELNEZA.Surface {
     }
     /// <summary>Clears the value of the "alignStyle" field</summary>
     public void ClearAlignStyle() {
-      alignStyle_ = global::BELNEZA.GeoBaseProp.WellLocationProp.Types.SymbolShowType.Vertical;
+      alignStyle_ = global::BELNEZA.GeoBaseProp.WellLocationProp.Types.SymbolShowType.SymbolShowFree;
       ClearHasAlignStyle();
     }
     private void SetHasAlignStyle() {
@@ -796,14 +796,6 @@ namespace BELNEZA.Surface {
         }
       }
     }
-  }
-
-  /// <summary>
-  /// Shape of the section symbol; 0 is the default and the fallback when unset.
-  /// </summary>
-  public enum SymbolType {
-    [pbr::OriginalName("CIRCLE_TYPE")] CircleType = 0,
-    [pbr::OriginalName("SQUARE_TYPE")] SquareType = 1,
   }
 
 }
