@@ -31,6 +31,8 @@ namespace BELNEZA.Surface.Tests {
       var clone = Clone(full);
       Assert.Equal(json, Json(clone));
       Assert.Equal(full, clone);
+      Change(clone);
+      Assert.True(json == Json(full), $"changing the clone changed the source: {Json(full)}");
 
       var merged = New(d);
       Merge(merged, full);
@@ -41,13 +43,33 @@ namespace BELNEZA.Surface.Tests {
       Assert.Equal(JsonFormatter.ToDiagnosticString(full), full.ToString());
     }
 
+    /// <summary>Changes every field in place, nested messages, lists and maps included.</summary>
+    static void Change(IMessage m) {
+      foreach (var f in m.Descriptor.Fields.InFieldNumberOrder()) {
+        var value = f.Accessor.GetValue(m);
+        if (f.IsMap) {
+          ((System.Collections.IDictionary) value).Clear();
+        } else if (f.IsRepeated) {
+          ((System.Collections.IList) value).Clear();
+        } else if (value is IMessage nested) {
+          Change(nested);
+        } else {
+          f.Accessor.Clear(m);
+        }
+      }
+    }
+
     [Theory]
     [MemberData(nameof(AllMessages))]
     public void Each_field_travels_alone_under_its_own_tag(string name) {
       var d = Descriptor(name);
       var empty = New(d);
       Assert.Empty(empty.ToByteArray());
+      foreach (var constant in d.ClrType.GetFields().Where(c => c.IsLiteral && c.Name.EndsWith("FieldNumber"))) {
+        Assert.True(d.FindFieldByNumber((int) constant.GetValue(null)) != null, $"{constant.Name} is not in the schema");
+      }
       foreach (var f in d.Fields.InFieldNumberOrder()) {
+        Assert.Equal(f.FieldNumber, d.ClrType.GetField(f.PropertyName + "FieldNumber")?.GetValue(null));
         var m = With(f, f.FieldNumber);
         var json = Json(m);
         Assert.True(json.Contains("\"" + f.JsonName + "\""), $"{f.FullName} missing from {json}");

@@ -48,6 +48,8 @@ namespace BELNEZA.Surface.Tests {
         Assert.Equal(Default(f), f.Accessor.GetValue(target));
 
         var full = Filled(d);
+        Clear(Clone(full), f);
+        Assert.True(IsSet(full, f), $"Clear{f.PropertyName} on a clone cleared the source");
         Clear(full, f);
         Assert.False(IsSet(full, f), f.FullName);
         Assert.Equal(Default(f), f.Accessor.GetValue(full));
