@@ -101,8 +101,11 @@ namespace BELNEZA.Surface.Tests {
     public static bool Packed(FieldDescriptor f) => f.IsRepeated && !f.IsMap && f.IsPacked
         && f.FieldType != FieldType.String && f.FieldType != FieldType.Bytes && f.FieldType != FieldType.Message;
 
-    public static WireFormat.WireType WireType(FieldDescriptor f) {
-      if (Packed(f)) return WireFormat.WireType.LengthDelimited;
+    public static WireFormat.WireType WireType(FieldDescriptor f) =>
+        Packed(f) ? WireFormat.WireType.LengthDelimited : ElementWireType(f);
+
+    /// <summary>The wire type of one value of the field, as written unpacked.</summary>
+    static WireFormat.WireType ElementWireType(FieldDescriptor f) {
       return f.FieldType switch {
         FieldType.Double or FieldType.Fixed64 or FieldType.SFixed64 => WireFormat.WireType.Fixed64,
         FieldType.Float or FieldType.Fixed32 or FieldType.SFixed32 => WireFormat.WireType.Fixed32,
@@ -127,12 +130,8 @@ namespace BELNEZA.Surface.Tests {
     public static byte[] Unpacked(FieldDescriptor f, IList values) {
       var stream = new System.IO.MemoryStream();
       var output = new CodedOutputStream(stream);
-      var type = f.FieldType == FieldType.Double || f.FieldType == FieldType.Fixed64 || f.FieldType == FieldType.SFixed64
-          ? WireFormat.WireType.Fixed64
-          : f.FieldType == FieldType.Float || f.FieldType == FieldType.Fixed32 || f.FieldType == FieldType.SFixed32
-              ? WireFormat.WireType.Fixed32 : WireFormat.WireType.Varint;
       foreach (var v in values) {
-        output.WriteTag(f.FieldNumber, type);
+        output.WriteTag(f.FieldNumber, ElementWireType(f));
         switch (f.FieldType) {
           case FieldType.Double: output.WriteDouble((double) v); break;
           case FieldType.Float: output.WriteFloat((float) v); break;

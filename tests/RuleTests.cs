@@ -23,7 +23,6 @@ namespace BELNEZA.Surface.Tests {
     public static TheoryData<string> WithMessageFields => Where(d => d.Fields.InDeclarationOrder().Any(f => !f.IsRepeated && f.FieldType == FieldType.Message));
     public static TheoryData<string> WithMaps => Where(d => d.Fields.InDeclarationOrder().Any(f => f.IsMap));
     public static TheoryData<string> WithEnums => Where(d => d.Fields.InDeclarationOrder().Any(f => Scalar(f) && f.FieldType == FieldType.Enum));
-    public static TheoryData<string> AllMessages => Where(d => true);
 
     [Theory]
     [MemberData(nameof(WithPresenceBits))]
@@ -60,7 +59,7 @@ namespace BELNEZA.Surface.Tests {
     }
 
     [Theory]
-    [MemberData(nameof(AllMessages))]
+    [MemberData(nameof(JobTests.AllMessages), MemberType = typeof(JobTests))]
     public void A_set_scalar_overwrites_and_a_repeated_field_appends_on_merge(string name) {
       var d = Descriptor(name);
       foreach (var f in d.Fields.InFieldNumberOrder().Where(f => !f.IsMap && (f.FieldType != FieldType.Message || f.IsRepeated))) {
@@ -149,7 +148,7 @@ namespace BELNEZA.Surface.Tests {
     }
 
     [Theory]
-    [MemberData(nameof(AllMessages))]
+    [MemberData(nameof(JobTests.AllMessages), MemberType = typeof(JobTests))]
     public void Unknown_fields_are_skipped(string name) {
       var d = Descriptor(name);
       var full = Filled(d);
