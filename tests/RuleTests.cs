@@ -81,9 +81,10 @@ namespace BELNEZA.Surface.Tests {
       var d = Descriptor(name);
       foreach (var f in d.Fields.InFieldNumberOrder().Where(f => Packed(f))) {
         var m = With(f, f.FieldNumber);
-        var unpacked = Parse(d, Unpacked(f, (IList) f.Accessor.GetValue(m)));
+        var loose = Unpacked(f, (IList) f.Accessor.GetValue(m));
+        var unpacked = Parse(d, loose);
         Assert.True(Json(m) == Json(unpacked), $"{f.FullName}: unpacked read as {Json(unpacked)}");
-        var both = Parse(d, m.ToByteArray().Concat(Unpacked(f, (IList) f.Accessor.GetValue(m))).ToArray());
+        var both = Parse(d, m.ToByteArray().Concat(loose).ToArray());
         Assert.Equal(4, ((IList) f.Accessor.GetValue(both)).Count);
       }
     }
