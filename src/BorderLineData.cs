@@ -129,9 +129,9 @@ namespace BELNEZA.Surface {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      // The hash mixes Type only when it is present, so two instances that are equal by value can
-      // still hash differently.
-      if (HasType()) hash ^= Type.GetHashCode();
+      // The hash mixes in Type whether or not it is present, so instances equal by value hash
+      // alike.
+      hash ^= Type.GetHashCode();
       return hash;
     }
 

@@ -123,9 +123,8 @@ namespace BELNEZA.Surface {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      // Presence decides whether the flag is mixed in, so value-equal instances may hash
-      // differently.
-      if (HasShowAncho()) hash ^= ShowAncho.GetHashCode();
+      // The flag is mixed in whether or not it is present, so value-equal instances hash alike.
+      hash ^= ShowAncho.GetHashCode();
       return hash;
     }
 

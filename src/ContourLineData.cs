@@ -215,22 +215,22 @@ namespace BELNEZA.Surface {
         return true;
       }
       if (Type != other.Type) return false;
-      // Floats are compared with !=, so NaN never equals NaN and an instance holding NaN is
-      // unequal even to its own clone. Also, 0.0 and -0.0 compare equal.
-      if (Value != other.Value) return false;
-      if (BezCoeff != other.BezCoeff) return false;
-      if (Smooth != other.Smooth) return false;
+      // Floats are compared with Equals, so NaN equals NaN and an instance holding NaN equals its
+      // own clone. Also, 0.0 and -0.0 compare equal.
+      if (!Value.Equals(other.Value)) return false;
+      if (!BezCoeff.Equals(other.BezCoeff)) return false;
+      if (!Smooth.Equals(other.Smooth)) return false;
       return true;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasType()) hash ^= Type.GetHashCode();
-      // Only fields marked present feed the hash, while Equals ignores presence.
-      if (HasValue()) hash ^= Value.GetHashCode();
-      if (HasBezCoeff()) hash ^= BezCoeff.GetHashCode();
-      if (HasSmooth()) hash ^= Smooth.GetHashCode();
+      hash ^= Type.GetHashCode();
+      // Every field feeds the hash whether or not it is present, as Equals ignores presence.
+      hash ^= Value.GetHashCode();
+      hash ^= BezCoeff.GetHashCode();
+      hash ^= Smooth.GetHashCode();
       return hash;
     }
 

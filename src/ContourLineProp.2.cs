@@ -231,8 +231,8 @@ namespace BELNEZA.Surface {
     public override int GetHashCode() {
       int hash = 1;
       if (markProp_ != null) hash ^= MarkProp.GetHashCode();
-      if (HasShowAncho()) hash ^= ShowAncho.GetHashCode();
-      if (HasLabel()) hash ^= Label.GetHashCode();
+      hash ^= ShowAncho.GetHashCode();
+      hash ^= Label.GetHashCode();
       hash ^= lines_.GetHashCode();
       if (lineStyle_ != null) hash ^= LineStyle.GetHashCode();
       return hash;

@@ -441,27 +441,27 @@ namespace BELNEZA.Surface {
     }
 
     /// <summary>
-    /// XOR of the hashes of present fields only, starting from 1. An empty message hashes to 1.
+    /// XOR of the hashes of all fields, present or not, starting from 1.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      // Hashing uses presence while Equals ignores it, so two equal messages differing only in
-      // presence can hash differently.
-      if (HasVisiable()) hash ^= Visiable.GetHashCode();
+      // Hashing ignores presence as Equals does, so two equal messages differing only in presence
+      // hash alike.
+      hash ^= Visiable.GetHashCode();
       if (algoPara_ != null) hash ^= AlgoPara.GetHashCode();
       if (markProp_ != null) hash ^= MarkProp.GetHashCode();
-      if (HasMarkStep()) hash ^= MarkStep.GetHashCode();
-      if (HasType()) hash ^= Type.GetHashCode();
+      hash ^= MarkStep.GetHashCode();
+      hash ^= Type.GetHashCode();
       if (colorbar_ != null) hash ^= Colorbar.GetHashCode();
-      if (HasShowLine()) hash ^= ShowLine.GetHashCode();
-      if (HasShowArea()) hash ^= ShowArea.GetHashCode();
-      if (HasShowPoint()) hash ^= ShowPoint.GetHashCode();
-      if (HasShowHILOPoint()) hash ^= ShowHILOPoint.GetHashCode();
-      if (HasSurfaceType()) hash ^= SurfaceType.GetHashCode();
-      if (HasTrendType()) hash ^= TrendType.GetHashCode();
-      if (HasShowCtrLine()) hash ^= ShowCtrLine.GetHashCode();
-      if (HasGridType()) hash ^= GridType.GetHashCode();
+      hash ^= ShowLine.GetHashCode();
+      hash ^= ShowArea.GetHashCode();
+      hash ^= ShowPoint.GetHashCode();
+      hash ^= ShowHILOPoint.GetHashCode();
+      hash ^= SurfaceType.GetHashCode();
+      hash ^= TrendType.GetHashCode();
+      hash ^= ShowCtrLine.GetHashCode();
+      hash ^= GridType.GetHashCode();
       return hash;
     }
 

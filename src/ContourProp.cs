@@ -334,21 +334,21 @@ namespace BELNEZA.Surface {
       if (AlgoType != other.AlgoType) return false;
       if (Rows != other.Rows) return false;
       if (Cols != other.Cols) return false;
-      if (MinVal != other.MinVal) return false;
-      if (MaxVal != other.MaxVal) return false;
-      if (Interval != other.Interval) return false;
+      if (!MinVal.Equals(other.MinVal)) return false;
+      if (!MaxVal.Equals(other.MaxVal)) return false;
+      if (!Interval.Equals(other.Interval)) return false;
       return true;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasAlgoType()) hash ^= AlgoType.GetHashCode();
-      if (HasRows()) hash ^= Rows.GetHashCode();
-      if (HasCols()) hash ^= Cols.GetHashCode();
-      if (HasMinVal()) hash ^= MinVal.GetHashCode();
-      if (HasMaxVal()) hash ^= MaxVal.GetHashCode();
-      if (HasInterval()) hash ^= Interval.GetHashCode();
+      hash ^= AlgoType.GetHashCode();
+      hash ^= Rows.GetHashCode();
+      hash ^= Cols.GetHashCode();
+      hash ^= MinVal.GetHashCode();
+      hash ^= MaxVal.GetHashCode();
+      hash ^= Interval.GetHashCode();
       return hash;
     }
 

@@ -184,8 +184,7 @@ namespace BELNEZA.Surface {
 
     /// <summary>
     /// Compares values only, not presence bits: a message with Value set to 0 equals one with Value
-    /// unset. GetHashCode does look at presence, so two such messages can be equal yet hash
-    /// differently.
+    /// unset. GetHashCode ignores presence too, so two such messages hash alike.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public bool Equals(ControlLineData other) {
@@ -196,21 +195,21 @@ namespace BELNEZA.Surface {
         return true;
       }
       if (Type != other.Type) return false;
-      // Float comparison with != treats NaN as unequal to itself, so a message holding a NaN Value
-      // or Radius does not equal a clone of itself.
-      if (Value != other.Value) return false;
+      // Float comparison with Equals treats NaN as equal to itself, so a message holding a NaN
+      // Value or Radius equals a clone of itself.
+      if (!Value.Equals(other.Value)) return false;
       if (InterType != other.InterType) return false;
-      if (Radius != other.Radius) return false;
+      if (!Radius.Equals(other.Radius)) return false;
       return true;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasType()) hash ^= Type.GetHashCode();
-      if (HasValue()) hash ^= Value.GetHashCode();
-      if (HasInterType()) hash ^= InterType.GetHashCode();
-      if (HasRadius()) hash ^= Radius.GetHashCode();
+      hash ^= Type.GetHashCode();
+      hash ^= Value.GetHashCode();
+      hash ^= InterType.GetHashCode();
+      hash ^= Radius.GetHashCode();
       return hash;
     }
 

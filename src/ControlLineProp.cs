@@ -204,8 +204,8 @@ namespace BELNEZA.Surface {
     public override int GetHashCode() {
       int hash = 1;
       if (markProp_ != null) hash ^= MarkProp.GetHashCode();
-      if (HasShowAncho()) hash ^= ShowAncho.GetHashCode();
-      if (HasLabel()) hash ^= Label.GetHashCode();
+      hash ^= ShowAncho.GetHashCode();
+      hash ^= Label.GetHashCode();
       // The list hash is always mixed in, because an empty list contributes a stable value.
       hash ^= lines_.GetHashCode();
       return hash;
@@ -431,8 +431,8 @@ namespace BELNEZA.Surface {
       if (ReferenceEquals(other, this)) {
         return true;
       }
-      // Float comparison: a NaN LineValue never compares equal, not even to a clone.
-      if (LineValue != other.LineValue) return false;
+      // Float comparison with Equals: a NaN LineValue equals a NaN in a clone.
+      if (!LineValue.Equals(other.LineValue)) return false;
       if (!object.Equals(Line, other.Line)) return false;
       if (!object.Equals(MarkProp, other.MarkProp)) return false;
       return true;
@@ -441,7 +441,7 @@ namespace BELNEZA.Surface {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasLineValue()) hash ^= LineValue.GetHashCode();
+      hash ^= LineValue.GetHashCode();
       if (line_ != null) hash ^= Line.GetHashCode();
       if (markProp_ != null) hash ^= MarkProp.GetHashCode();
       return hash;

@@ -53,7 +53,7 @@ namespace BELNEZA.Surface {
 
     /// <summary>
     /// One byte of presence flags: 0x01 label, 0x02 key, 0x04 X, 0x08 Y, 0x10 Z. Only set fields
-    /// are written, hashed and merged.
+    /// are written and merged.
     /// </summary>
     private byte[] has_bits_ = new byte[1];
 
@@ -147,8 +147,7 @@ namespace BELNEZA.Surface {
     public double FX {
       get { return fX_; }
       set {
-        // Setting 0 still marks the coordinate as set, so a zero value is written and counted in
-        // the hash.
+        // Setting 0 still marks the coordinate as set, so a zero value is written.
         fX_ = value;
         SetHasFX();
       }
@@ -242,25 +241,25 @@ namespace BELNEZA.Surface {
       if (ReferenceEquals(other, this)) {
         return true;
       }
-      // Values are compared, not presence flags. Doubles use ==, so a NaN coordinate never
-      // matches, and 0.0 matches -0.0.
+      // Values are compared, not presence flags. Doubles use Equals, so a NaN coordinate
+      // matches NaN, and 0.0 matches -0.0.
       if (StrLabelName != other.StrLabelName) return false;
       if (StrKey != other.StrKey) return false;
-      if (FX != other.FX) return false;
-      if (FY != other.FY) return false;
-      if (FZ != other.FZ) return false;
+      if (!FX.Equals(other.FX)) return false;
+      if (!FY.Equals(other.FY)) return false;
+      if (!FZ.Equals(other.FZ)) return false;
       return true;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     public override int GetHashCode() {
       int hash = 1;
-      // The hash starts at 1 and XORs in only the fields that are set.
-      if (HasStrLabelName()) hash ^= StrLabelName.GetHashCode();
-      if (HasStrKey()) hash ^= StrKey.GetHashCode();
-      if (HasFX()) hash ^= FX.GetHashCode();
-      if (HasFY()) hash ^= FY.GetHashCode();
-      if (HasFZ()) hash ^= FZ.GetHashCode();
+      // The hash starts at 1 and XORs in every field, set or not.
+      hash ^= StrLabelName.GetHashCode();
+      hash ^= StrKey.GetHashCode();
+      hash ^= FX.GetHashCode();
+      hash ^= FY.GetHashCode();
+      hash ^= FZ.GetHashCode();
       return hash;
     }
 

@@ -50,7 +50,7 @@ namespace BELNEZA.Surface {
     }
 
     /// <summary>
-    /// Presence flags: 0x01 name, 0x02 area. Only set fields are written, hashed and merged.
+    /// Presence flags: 0x01 name, 0x02 area. Only set fields are written and merged.
     /// </summary>
     private byte[] has_bits_ = new byte[1];
 
@@ -149,18 +149,18 @@ namespace BELNEZA.Surface {
       if (ReferenceEquals(other, this)) {
         return true;
       }
-      // Values are compared, not presence flags. Area uses float ==, so a NaN area never matches.
+      // Values are compared, not presence flags. Area uses float Equals, so a NaN area matches NaN.
       if (Name != other.Name) return false;
-      if (Area != other.Area) return false;
+      if (!Area.Equals(other.Area)) return false;
       return true;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     public override int GetHashCode() {
       int hash = 1;
-      // The hash starts at 1 and XORs in only the fields that are set.
-      if (HasName()) hash ^= Name.GetHashCode();
-      if (HasArea()) hash ^= Area.GetHashCode();
+      // The hash starts at 1 and XORs in every field, set or not.
+      hash ^= Name.GetHashCode();
+      hash ^= Area.GetHashCode();
       return hash;
     }
 

@@ -261,18 +261,17 @@ namespace BELNEZA.Surface {
     }
 
     /// <summary>
-    /// Only present fields are mixed in. An unset field and one set to false both add 0, which
-    /// keeps the hash consistent with Equals.
+    /// All fields are mixed in, present or not, which keeps the hash consistent with Equals.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasVisableName()) hash ^= VisableName.GetHashCode();
+      hash ^= VisableName.GetHashCode();
       if (ft_ != null) hash ^= Ft.GetHashCode();
-      if (HasEachChar()) hash ^= EachChar.GetHashCode();
+      hash ^= EachChar.GetHashCode();
       hash ^= pos_.GetHashCode();
       if (fillInfo_ != null) hash ^= FillInfo.GetHashCode();
-      if (HasVisible()) hash ^= Visible.GetHashCode();
+      hash ^= Visible.GetHashCode();
       return hash;
     }
 

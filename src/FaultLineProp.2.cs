@@ -164,7 +164,7 @@ namespace BELNEZA.Surface {
       int hash = 1;
       if (ls_ != null) hash ^= Ls.GetHashCode();
       if (markProp_ != null) hash ^= MarkProp.GetHashCode();
-      if (HasHanger()) hash ^= Hanger.GetHashCode();
+      hash ^= Hanger.GetHashCode();
       return hash;
     }
 

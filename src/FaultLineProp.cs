@@ -299,7 +299,7 @@ namespace BELNEZA.Surface {
     }
 
     /// <summary>
-    /// Only values are compared, not presence bits. Floats use ==, so NaN never equals NaN, and 0.0
+    /// Only values are compared, not presence bits. Floats use Equals, so NaN equals NaN, and 0.0
     /// equals -0.0.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -313,25 +313,25 @@ namespace BELNEZA.Surface {
       if (Fill != other.Fill) return false;
       if (Color != other.Color) return false;
       if (Reverse != other.Reverse) return false;
-      if (Offset != other.Offset) return false;
-      if (Length != other.Length) return false;
+      if (!Offset.Equals(other.Offset)) return false;
+      if (!Length.Equals(other.Length)) return false;
       if (Type != other.Type) return false;
       return true;
     }
 
     /// <summary>
-    /// Unset fields are skipped. Defaults such as false, 0, 0F and VerArrow all hash to 0, so unset
-    /// and explicitly default fields hash the same.
+    /// All fields are mixed in, present or not, so unset and explicitly default fields hash the
+    /// same.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasFill()) hash ^= Fill.GetHashCode();
-      if (HasColor()) hash ^= Color.GetHashCode();
-      if (HasReverse()) hash ^= Reverse.GetHashCode();
-      if (HasOffset()) hash ^= Offset.GetHashCode();
-      if (HasLength()) hash ^= Length.GetHashCode();
-      if (HasType()) hash ^= Type.GetHashCode();
+      hash ^= Fill.GetHashCode();
+      hash ^= Color.GetHashCode();
+      hash ^= Reverse.GetHashCode();
+      hash ^= Offset.GetHashCode();
+      hash ^= Length.GetHashCode();
+      hash ^= Type.GetHashCode();
       return hash;
     }
 

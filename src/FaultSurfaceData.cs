@@ -248,11 +248,11 @@ namespace BELNEZA.Surface {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      // Starts at 1 and XORs in only the flags marked present.
-      if (HasReverseFault()) hash ^= ReverseFault.GetHashCode();
-      if (HasSingle()) hash ^= Single.GetHashCode();
-      if (HasDipFault()) hash ^= DipFault.GetHashCode();
-      if (HasFaultClosure()) hash ^= FaultClosure.GetHashCode();
+      // Starts at 1 and XORs in every flag, present or not.
+      hash ^= ReverseFault.GetHashCode();
+      hash ^= Single.GetHashCode();
+      hash ^= DipFault.GetHashCode();
+      hash ^= FaultClosure.GetHashCode();
       return hash;
     }
 

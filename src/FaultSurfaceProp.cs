@@ -170,8 +170,8 @@ namespace BELNEZA.Surface {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasFill()) hash ^= Fill.GetHashCode();
-      if (HasColor()) hash ^= Color.GetHashCode();
+      hash ^= Fill.GetHashCode();
+      hash ^= Color.GetHashCode();
       return hash;
     }
 

@@ -112,7 +112,7 @@ namespace BELNEZA.Surface {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasInvalid()) hash ^= Invalid.GetHashCode();
+      hash ^= Invalid.GetHashCode();
       hash ^= pts_.GetHashCode();
       return hash;
     }

@@ -54,8 +54,8 @@ namespace BELNEZA.Surface {
       get { return Descriptor; }
     }
     /// <summary>
-    /// Presence bits: 1 marks Sz as set, 2 marks Clr, 4 marks Visiable. A field is written, hashed
-    /// and merged only while its bit is set, even when its value is zero or false.
+    /// Presence bits: 1 marks Sz as set, 2 marks Clr, 4 marks Visiable. A field is written and
+    /// merged only while its bit is set, even when its value is zero or false.
     /// </summary>
     private byte[] has_bits_ = new byte[1];
 
@@ -188,9 +188,8 @@ namespace BELNEZA.Surface {
       if (ReferenceEquals(other, this)) {
         return true;
       }
-      // Compares values only. A float NaN never equals itself, so a message with Sz = NaN is not
-      // equal even to its own clone.
-      if (Sz != other.Sz) return false;
+      // Compares values only. Floats use Equals, so a message with Sz = NaN equals its own clone.
+      if (!Sz.Equals(other.Sz)) return false;
       if (Clr != other.Clr) return false;
       if (Visiable != other.Visiable) return false;
       return true;
@@ -199,10 +198,10 @@ namespace BELNEZA.Surface {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      // Only fields that are set contribute to the hash.
-      if (HasSz()) hash ^= Sz.GetHashCode();
-      if (HasClr()) hash ^= Clr.GetHashCode();
-      if (HasVisiable()) hash ^= Visiable.GetHashCode();
+      // Every field contributes to the hash, set or not.
+      hash ^= Sz.GetHashCode();
+      hash ^= Clr.GetHashCode();
+      hash ^= Visiable.GetHashCode();
       return hash;
     }
 

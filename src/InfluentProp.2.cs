@@ -140,9 +140,9 @@ namespace BELNEZA.Surface {
 
     public override int GetHashCode() {
       int hash = 1;
-      if (HasCaptype()) hash ^= Captype.GetHashCode();
-      if (HasArrowStyle()) hash ^= ArrowStyle.GetHashCode();
-      if (HasArrowSize()) hash ^= ArrowSize.GetHashCode();
+      hash ^= Captype.GetHashCode();
+      hash ^= ArrowStyle.GetHashCode();
+      hash ^= ArrowSize.GetHashCode();
       return hash;
     }
 

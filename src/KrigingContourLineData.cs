@@ -348,30 +348,29 @@ namespace BELNEZA.Surface {
         return true;
       }
       // Values are compared, not has-bits, so an unset field and one set to 0 count as equal.
-      if (X != other.X) return false;
-      if (Y != other.Y) return false;
-      if (Z != other.Z) return false;
-      if (W != other.W) return false;
-      if (Zinte != other.Zinte) return false;
-      if (Error != other.Error) return false;
-      if (SdtError != other.SdtError) return false;
+      if (!X.Equals(other.X)) return false;
+      if (!Y.Equals(other.Y)) return false;
+      if (!Z.Equals(other.Z)) return false;
+      if (!W.Equals(other.W)) return false;
+      if (!Zinte.Equals(other.Zinte)) return false;
+      if (!Error.Equals(other.Error)) return false;
+      if (!SdtError.Equals(other.SdtError)) return false;
       if (Id != other.Id) return false;
       return true;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
-      // Only set fields are mixed in. A cleared field always holds 0, so Equals still treats it
-      // like an explicit 0 on the other side.
+      // Every field is mixed in, set or not, as Equals treats a cleared field like an explicit 0.
       int hash = 1;
-      if (HasX()) hash ^= X.GetHashCode();
-      if (HasY()) hash ^= Y.GetHashCode();
-      if (HasZ()) hash ^= Z.GetHashCode();
-      if (HasW()) hash ^= W.GetHashCode();
-      if (HasZinte()) hash ^= Zinte.GetHashCode();
-      if (HasError()) hash ^= Error.GetHashCode();
-      if (HasSdtError()) hash ^= SdtError.GetHashCode();
-      if (HasId()) hash ^= Id.GetHashCode();
+      hash ^= X.GetHashCode();
+      hash ^= Y.GetHashCode();
+      hash ^= Z.GetHashCode();
+      hash ^= W.GetHashCode();
+      hash ^= Zinte.GetHashCode();
+      hash ^= Error.GetHashCode();
+      hash ^= SdtError.GetHashCode();
+      hash ^= Id.GetHashCode();
       return hash;
     }
 
@@ -678,17 +677,17 @@ namespace BELNEZA.Surface {
       // Points must match element by element in the same order, so the same points in a different
       // order compare unequal.
       if(!points_.Equals(other.points_)) return false;
-      if (ContourValue != other.ContourValue) return false;
+      if (!ContourValue.Equals(other.ContourValue)) return false;
       return true;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasType()) hash ^= Type.GetHashCode();
+      hash ^= Type.GetHashCode();
       // The points list is always mixed in, even when empty, since it has no has-bit.
       hash ^= points_.GetHashCode();
-      if (HasContourValue()) hash ^= ContourValue.GetHashCode();
+      hash ^= ContourValue.GetHashCode();
       return hash;
     }
 

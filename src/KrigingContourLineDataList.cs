@@ -218,21 +218,21 @@ namespace BELNEZA.Surface {
       }
       if (ContourName != other.ContourName) return false;
       if(!datas_.Equals(other.datas_)) return false;
-      if (MinValue != other.MinValue) return false;
-      if (MaxValue != other.MaxValue) return false;
-      if (Interval != other.Interval) return false;
+      if (!MinValue.Equals(other.MinValue)) return false;
+      if (!MaxValue.Equals(other.MaxValue)) return false;
+      if (!Interval.Equals(other.Interval)) return false;
       return true;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     public override int GetHashCode() {
       int hash = 1;
-      // Fields that were never set add nothing to the hash.
-      if (HasContourName()) hash ^= ContourName.GetHashCode();
+      // Fields add to the hash whether or not they were set.
+      hash ^= ContourName.GetHashCode();
       hash ^= datas_.GetHashCode();
-      if (HasMinValue()) hash ^= MinValue.GetHashCode();
-      if (HasMaxValue()) hash ^= MaxValue.GetHashCode();
-      if (HasInterval()) hash ^= Interval.GetHashCode();
+      hash ^= MinValue.GetHashCode();
+      hash ^= MaxValue.GetHashCode();
+      hash ^= Interval.GetHashCode();
       return hash;
     }
 

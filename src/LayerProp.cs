@@ -241,10 +241,10 @@ namespace BELNEZA.Surface {
     [global::System.Diagnostics.DebuggerNonUserCode]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasName()) hash ^= Name.GetHashCode();
-      if (HasVisible()) hash ^= Visible.GetHashCode();
-      if (HasLock()) hash ^= Lock.GetHashCode();
-      if (HasType()) hash ^= Type.GetHashCode();
+      hash ^= Name.GetHashCode();
+      hash ^= Visible.GetHashCode();
+      hash ^= Lock.GetHashCode();
+      hash ^= Type.GetHashCode();
       return hash;
     }
 

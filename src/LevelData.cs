@@ -185,10 +185,9 @@ namespace BELNEZA.Surface {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public override int GetHashCode() {
       int hash = 1;
-      // Only present strings feed the hash; since unset fields hold the empty string, equal
-      // objects still hash alike only when presence matches.
-      if (HasLevelName()) hash ^= LevelName.GetHashCode();
-      if (HasFilePath()) hash ^= FilePath.GetHashCode();
+      // Strings feed the hash whether or not they are present, so equal objects hash alike.
+      hash ^= LevelName.GetHashCode();
+      hash ^= FilePath.GetHashCode();
       if (gridData_ != null) hash ^= GridData.GetHashCode();
       if (contourDatas_ != null) hash ^= ContourDatas.GetHashCode();
       return hash;

@@ -302,14 +302,14 @@ namespace BELNEZA.Surface {
         return true;
       }
       // Values are compared, not presence: a cleared field and one set to its default compare
-      // equal, though GetHashCode below differs for them.
+      // equal, and GetHashCode below matches for them.
       if (StrGuid != other.StrGuid) return false;
       if (StrColorBar != other.StrColorBar) return false;
       if (!object.Equals(Clrdata, other.Clrdata)) return false;
-      // Float comparison uses ==, so two NaN values make the messages unequal.
-      if (FZMinValue != other.FZMinValue) return false;
-      if (FZMaxValue != other.FZMaxValue) return false;
-      if (FZStepValue != other.FZStepValue) return false;
+      // Float comparison uses Equals, so two NaN values compare equal.
+      if (!FZMinValue.Equals(other.FZMinValue)) return false;
+      if (!FZMaxValue.Equals(other.FZMaxValue)) return false;
+      if (!FZStepValue.Equals(other.FZStepValue)) return false;
       if(!points_.Equals(other.points_)) return false;
       return true;
     }
@@ -317,14 +317,14 @@ namespace BELNEZA.Surface {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      // Only fields marked present feed the hash, and XOR makes the result independent of field
+      // Every field feeds the hash, present or not, and XOR makes the result independent of field
       // order.
-      if (HasStrGuid()) hash ^= StrGuid.GetHashCode();
-      if (HasStrColorBar()) hash ^= StrColorBar.GetHashCode();
+      hash ^= StrGuid.GetHashCode();
+      hash ^= StrColorBar.GetHashCode();
       if (clrdata_ != null) hash ^= Clrdata.GetHashCode();
-      if (HasFZMinValue()) hash ^= FZMinValue.GetHashCode();
-      if (HasFZMaxValue()) hash ^= FZMaxValue.GetHashCode();
-      if (HasFZStepValue()) hash ^= FZStepValue.GetHashCode();
+      hash ^= FZMinValue.GetHashCode();
+      hash ^= FZMaxValue.GetHashCode();
+      hash ^= FZStepValue.GetHashCode();
       hash ^= points_.GetHashCode();
       return hash;
     }

@@ -252,8 +252,8 @@ namespace BELNEZA.Surface {
       // Values are compared, not presence, so an unset field equals one set to its default.
       if (StrGuid != other.StrGuid) return false;
       if (StrSymbolName != other.StrSymbolName) return false;
-      // Float comparison uses ==, so NaN sizes make the messages unequal.
-      if (FSymbolSz != other.FSymbolSz) return false;
+      // Float comparison uses Equals, so NaN sizes compare equal.
+      if (!FSymbolSz.Equals(other.FSymbolSz)) return false;
       if (SymbolType != other.SymbolType) return false;
       if (USymbolColor != other.USymbolColor) return false;
       return true;
@@ -262,11 +262,11 @@ namespace BELNEZA.Surface {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasStrGuid()) hash ^= StrGuid.GetHashCode();
-      if (HasStrSymbolName()) hash ^= StrSymbolName.GetHashCode();
-      if (HasFSymbolSz()) hash ^= FSymbolSz.GetHashCode();
-      if (HasSymbolType()) hash ^= SymbolType.GetHashCode();
-      if (HasUSymbolColor()) hash ^= USymbolColor.GetHashCode();
+      hash ^= StrGuid.GetHashCode();
+      hash ^= StrSymbolName.GetHashCode();
+      hash ^= FSymbolSz.GetHashCode();
+      hash ^= SymbolType.GetHashCode();
+      hash ^= USymbolColor.GetHashCode();
       return hash;
     }
 

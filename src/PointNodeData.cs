@@ -508,12 +508,11 @@ namespace BELNEZA.Surface {
       hash ^= types_.GetHashCode();
       hash ^= values_.GetHashCode();
       hash ^= radius_.GetHashCode();
-      // Only set scalars feed the hash, while Equals ignores presence; this holds up only because
-      // an unset scalar always has its default value.
-      if (HasProperty()) hash ^= Property.GetHashCode();
-      if (HasDispose()) hash ^= Dispose.GetHashCode();
+      // Scalars feed the hash whether or not they are set, as Equals ignores presence.
+      hash ^= Property.GetHashCode();
+      hash ^= Dispose.GetHashCode();
       hash ^= data_.GetHashCode();
-      if (HasTrendType()) hash ^= TrendType.GetHashCode();
+      hash ^= TrendType.GetHashCode();
       if (source_ != null) hash ^= Source.GetHashCode();
       return hash;
     }

@@ -379,11 +379,11 @@ namespace BELNEZA.Surface {
         return true;
       }
       if (Visiable != other.Visiable) return false;
-      if (Sz != other.Sz) return false;
+      if (!Sz.Equals(other.Sz)) return false;
       if (Clr != other.Clr) return false;
       if (Showframe != other.Showframe) return false;
       if (FrameClr != other.FrameClr) return false;
-      if (Pos != other.Pos) return false;
+      if (!Pos.Equals(other.Pos)) return false;
       if (Precision != other.Precision) return false;
       // object.Equals treats two null fonts as equal and a null and a non-null font as unequal,
       // without dereferencing either.
@@ -394,23 +394,22 @@ namespace BELNEZA.Surface {
     }
 
     /// <summary>
-    /// Combines only present fields by XOR, so the result does not depend on field order. A field
-    /// set to false or 0 contributes 0 and hashes like an unset one, which keeps this consistent
-    /// with Equals.
+    /// Combines all fields by XOR, present or not, so the result does not depend on field order
+    /// and stays consistent with Equals.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasVisiable()) hash ^= Visiable.GetHashCode();
-      if (HasSz()) hash ^= Sz.GetHashCode();
-      if (HasClr()) hash ^= Clr.GetHashCode();
-      if (HasShowframe()) hash ^= Showframe.GetHashCode();
-      if (HasFrameClr()) hash ^= FrameClr.GetHashCode();
-      if (HasPos()) hash ^= Pos.GetHashCode();
-      if (HasPrecision()) hash ^= Precision.GetHashCode();
+      hash ^= Visiable.GetHashCode();
+      hash ^= Sz.GetHashCode();
+      hash ^= Clr.GetHashCode();
+      hash ^= Showframe.GetHashCode();
+      hash ^= FrameClr.GetHashCode();
+      hash ^= Pos.GetHashCode();
+      hash ^= Precision.GetHashCode();
       if (ft_ != null) hash ^= Ft.GetHashCode();
-      if (HasShowLabe()) hash ^= ShowLabe.GetHashCode();
-      if (HasTrendLabel()) hash ^= TrendLabel.GetHashCode();
+      hash ^= ShowLabe.GetHashCode();
+      hash ^= TrendLabel.GetHashCode();
       return hash;
     }
 

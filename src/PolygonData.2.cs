@@ -117,7 +117,7 @@ namespace BELNEZA.Surface {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasStrPolygonGuid()) hash ^= StrPolygonGuid.GetHashCode();
+      hash ^= StrPolygonGuid.GetHashCode();
       hash ^= points_.GetHashCode();
       return hash;
     }

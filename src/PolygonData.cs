@@ -243,9 +243,9 @@ namespace BELNEZA.Surface {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasId()) hash ^= Id.GetHashCode();
-      if (HasStrLineGuid()) hash ^= StrLineGuid.GetHashCode();
-      if (HasStrVersion()) hash ^= StrVersion.GetHashCode();
+      hash ^= Id.GetHashCode();
+      hash ^= StrLineGuid.GetHashCode();
+      hash ^= StrVersion.GetHashCode();
       // The lists are hashed even when empty, because they have no presence bit.
       hash ^= fX_.GetHashCode();
       hash ^= fY_.GetHashCode();

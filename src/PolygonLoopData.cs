@@ -229,18 +229,18 @@ namespace BELNEZA.Surface {
       }
       if (Type != other.Type) return false;
       if (TrimType != other.TrimType) return false;
-      if (Value != other.Value) return false;
-      if (Area != other.Area) return false;
+      if (!Value.Equals(other.Value)) return false;
+      if (!Area.Equals(other.Area)) return false;
       return true;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasType()) hash ^= Type.GetHashCode();
-      if (HasTrimType()) hash ^= TrimType.GetHashCode();
-      if (HasValue()) hash ^= Value.GetHashCode();
-      if (HasArea()) hash ^= Area.GetHashCode();
+      hash ^= Type.GetHashCode();
+      hash ^= TrimType.GetHashCode();
+      hash ^= Value.GetHashCode();
+      hash ^= Area.GetHashCode();
       return hash;
     }
 
@@ -440,7 +440,7 @@ namespace BELNEZA.Surface {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasTrimType()) hash ^= TrimType.GetHashCode();
+      hash ^= TrimType.GetHashCode();
       return hash;
     }
 

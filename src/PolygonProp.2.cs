@@ -228,11 +228,11 @@ namespace BELNEZA.Surface {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasStrPolygonGuid()) hash ^= StrPolygonGuid.GetHashCode();
-      if (HasBIsVisible()) hash ^= BIsVisible.GetHashCode();
+      hash ^= StrPolygonGuid.GetHashCode();
+      hash ^= BIsVisible.GetHashCode();
       if (lineStyle_ != null) hash ^= LineStyle.GetHashCode();
-      if (HasFillColor()) hash ^= FillColor.GetHashCode();
-      if (HasClosed()) hash ^= Closed.GetHashCode();
+      hash ^= FillColor.GetHashCode();
+      hash ^= Closed.GetHashCode();
       return hash;
     }
 

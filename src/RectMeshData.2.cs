@@ -468,13 +468,13 @@ public sealed class RectMeshData : pb::IMessage<RectMeshData> {
     }
     if (!object.Equals(GridRange, other.GridRange)) return false;
     if (MetricalStyle != other.MetricalStyle) return false;
-    if (XCellStep != other.XCellStep) return false;
-    if (YCellStep != other.YCellStep) return false;
+    if (!XCellStep.Equals(other.XCellStep)) return false;
+    if (!YCellStep.Equals(other.YCellStep)) return false;
     if (XMeshSize != other.XMeshSize) return false;
     if (YMeshSize != other.YMeshSize) return false;
-    if (MinValue != other.MinValue) return false;
-    if (MaxValue != other.MaxValue) return false;
-    if (Interval != other.Interval) return false;
+    if (!MinValue.Equals(other.MinValue)) return false;
+    if (!MaxValue.Equals(other.MaxValue)) return false;
+    if (!Interval.Equals(other.Interval)) return false;
     if (GridName != other.GridName) return false;
     if (FilePath != other.FilePath) return false;
     if (!object.Equals(ColorBarData, other.ColorBarData)) return false;
@@ -486,21 +486,20 @@ public sealed class RectMeshData : pb::IMessage<RectMeshData> {
   public override int GetHashCode() {
     int hash = 1;
     if (gridRange_ != null) hash ^= GridRange.GetHashCode();
-    // Only fields marked present feed the hash, while Equals compares values regardless of
-    // presence, so two messages equal by value can still differ in hash when one set a field to
-    // its default explicitly.
-    if (HasMetricalStyle()) hash ^= MetricalStyle.GetHashCode();
-    if (HasXCellStep()) hash ^= XCellStep.GetHashCode();
-    if (HasYCellStep()) hash ^= YCellStep.GetHashCode();
-    if (HasXMeshSize()) hash ^= XMeshSize.GetHashCode();
-    if (HasYMeshSize()) hash ^= YMeshSize.GetHashCode();
-    if (HasMinValue()) hash ^= MinValue.GetHashCode();
-    if (HasMaxValue()) hash ^= MaxValue.GetHashCode();
-    if (HasInterval()) hash ^= Interval.GetHashCode();
-    if (HasGridName()) hash ^= GridName.GetHashCode();
-    if (HasFilePath()) hash ^= FilePath.GetHashCode();
+    // Every field feeds the hash regardless of presence, as Equals compares values, so two
+    // messages equal by value hash alike.
+    hash ^= MetricalStyle.GetHashCode();
+    hash ^= XCellStep.GetHashCode();
+    hash ^= YCellStep.GetHashCode();
+    hash ^= XMeshSize.GetHashCode();
+    hash ^= YMeshSize.GetHashCode();
+    hash ^= MinValue.GetHashCode();
+    hash ^= MaxValue.GetHashCode();
+    hash ^= Interval.GetHashCode();
+    hash ^= GridName.GetHashCode();
+    hash ^= FilePath.GetHashCode();
     if (colorBarData_ != null) hash ^= ColorBarData.GetHashCode();
-    if (HasStrColorTemplate()) hash ^= StrColorTemplate.GetHashCode();
+    hash ^= StrColorTemplate.GetHashCode();
     hash ^= meshDatas_.GetHashCode();
     return hash;
   }

@@ -201,18 +201,18 @@ namespace BELNEZA.Surface {
         return true;
       }
       // Only values are compared, so a coordinate set explicitly to 0 equals an unset one.
-      if (X != other.X) return false;
-      if (Y != other.Y) return false;
-      if (Z != other.Z) return false;
+      if (!X.Equals(other.X)) return false;
+      if (!Y.Equals(other.Y)) return false;
+      if (!Z.Equals(other.Z)) return false;
       return true;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasX()) hash ^= X.GetHashCode();
-      if (HasY()) hash ^= Y.GetHashCode();
-      if (HasZ()) hash ^= Z.GetHashCode();
+      hash ^= X.GetHashCode();
+      hash ^= Y.GetHashCode();
+      hash ^= Z.GetHashCode();
       return hash;
     }
 

@@ -120,7 +120,7 @@ namespace BELNEZA.Surface {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasVisible()) hash ^= Visible.GetHashCode();
+      hash ^= Visible.GetHashCode();
       if (gridLine_ != null) hash ^= GridLine.GetHashCode();
       return hash;
     }

@@ -279,24 +279,23 @@ namespace BELNEZA.Surface {
       if (StrObjGuid != other.StrObjGuid) return false;
       if (!object.Equals(Clrdata, other.Clrdata)) return false;
       if (Title != other.Title) return false;
-      // Floats compare with !=, so a NaN depth makes two otherwise identical instances unequal.
-      // Only the ReferenceEquals check above returns true for them.
-      if (FDepthMin != other.FDepthMin) return false;
-      if (FDepthMax != other.FDepthMax) return false;
-      if (FDepthStep != other.FDepthStep) return false;
+      // Floats compare with Equals, so a NaN depth equals NaN in an otherwise identical instance.
+      if (!FDepthMin.Equals(other.FDepthMin)) return false;
+      if (!FDepthMax.Equals(other.FDepthMax)) return false;
+      if (!FDepthStep.Equals(other.FDepthStep)) return false;
       return true;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      // Only present fields contribute, each XORed into a starting value of 1.
-      if (HasStrObjGuid()) hash ^= StrObjGuid.GetHashCode();
+      // Every field contributes, present or not, each XORed into a starting value of 1.
+      hash ^= StrObjGuid.GetHashCode();
       if (clrdata_ != null) hash ^= Clrdata.GetHashCode();
-      if (HasTitle()) hash ^= Title.GetHashCode();
-      if (HasFDepthMin()) hash ^= FDepthMin.GetHashCode();
-      if (HasFDepthMax()) hash ^= FDepthMax.GetHashCode();
-      if (HasFDepthStep()) hash ^= FDepthStep.GetHashCode();
+      hash ^= Title.GetHashCode();
+      hash ^= FDepthMin.GetHashCode();
+      hash ^= FDepthMax.GetHashCode();
+      hash ^= FDepthStep.GetHashCode();
       return hash;
     }
 

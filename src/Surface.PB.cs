@@ -301,14 +301,14 @@ namespace BELNEZA.Surface {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
-      // Only fields marked present feed the XOR, which starts from 1.
+      // Every field feeds the XOR, present or not, which starts from 1.
       int hash = 1;
-      if (HasTableName()) hash ^= TableName.GetHashCode();
-      if (HasTableAlias()) hash ^= TableAlias.GetHashCode();
-      if (HasFieldName()) hash ^= FieldName.GetHashCode();
-      if (HasFieldAlias()) hash ^= FieldAlias.GetHashCode();
-      if (HasLayerName()) hash ^= LayerName.GetHashCode();
-      if (HasTop()) hash ^= Top.GetHashCode();
+      hash ^= TableName.GetHashCode();
+      hash ^= TableAlias.GetHashCode();
+      hash ^= FieldName.GetHashCode();
+      hash ^= FieldAlias.GetHashCode();
+      hash ^= LayerName.GetHashCode();
+      hash ^= Top.GetHashCode();
       return hash;
     }
 

@@ -184,7 +184,7 @@ namespace BELNEZA.Surface {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasStrGuid()) hash ^= StrGuid.GetHashCode();
+      hash ^= StrGuid.GetHashCode();
       if (wellLoca_ != null) hash ^= WellLoca.GetHashCode();
       if (wellTrack_ != null) hash ^= WellTrack.GetHashCode();
       return hash;

@@ -198,11 +198,11 @@ namespace BELNEZA.Surface {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
-      // Only fields marked present feed the XOR, which starts from 1.
+      // Every field feeds the XOR, present or not, which starts from 1.
       int hash = 1;
-      if (HasStrObjGuid()) hash ^= StrObjGuid.GetHashCode();
-      if (HasStrFilePath()) hash ^= StrFilePath.GetHashCode();
-      if (HasUpdateType()) hash ^= UpdateType.GetHashCode();
+      hash ^= StrObjGuid.GetHashCode();
+      hash ^= StrFilePath.GetHashCode();
+      hash ^= UpdateType.GetHashCode();
       return hash;
     }
 

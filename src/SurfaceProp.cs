@@ -205,8 +205,7 @@ namespace BELNEZA.Surface {
         return true;
       }
       // Title is compared by value and not by presence, so an unset title and one explicitly set
-      // to "" are equal. GetHashCode gives 1 for the first and 1 ^ "".GetHashCode() for the
-      // second, so equal objects can still hash differently.
+      // to "" are equal, and GetHashCode, which ignores presence too, gives both the same hash.
       if (Title != other.Title) return false;
       if (!object.Equals(Range, other.Range)) return false;
       if (!object.Equals(SpaceProp, other.SpaceProp)) return false;
@@ -220,7 +219,7 @@ namespace BELNEZA.Surface {
       int hash = 1;
       // XOR of field hashes means swapping equal sub-hashes between fields does not change the
       // result; start value 1 keeps an all-empty message from hashing to 0.
-      if (HasTitle()) hash ^= Title.GetHashCode();
+      hash ^= Title.GetHashCode();
       if (range_ != null) hash ^= Range.GetHashCode();
       if (spaceProp_ != null) hash ^= SpaceProp.GetHashCode();
       if (wellLocationProp_ != null) hash ^= WellLocationProp.GetHashCode();

@@ -299,15 +299,14 @@ namespace BELNEZA.Surface {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      // Only fields that are present contribute to the hash. Starting from 1 with XOR means that
-      // an empty message hashes to 1.
-      if (HasStrSurfaceGuid()) hash ^= StrSurfaceGuid.GetHashCode();
+      // Every field contributes to the hash, present or not, XORed into a starting value of 1.
+      hash ^= StrSurfaceGuid.GetHashCode();
       if (contourMapProp_ != null) hash ^= ContourMapProp.GetHashCode();
       if (contourLineProp_ != null) hash ^= ContourLineProp.GetHashCode();
-      if (HasBlodFrequency()) hash ^= BlodFrequency.GetHashCode();
-      if (HasBIsShowMarkOnBlodLineOnly()) hash ^= BIsShowMarkOnBlodLineOnly.GetHashCode();
+      hash ^= BlodFrequency.GetHashCode();
+      hash ^= BIsShowMarkOnBlodLineOnly.GetHashCode();
       if (contourLineDataList_ != null) hash ^= ContourLineDataList.GetHashCode();
-      if (HasBIsShowSurface()) hash ^= BIsShowSurface.GetHashCode();
+      hash ^= BIsShowSurface.GetHashCode();
       return hash;
     }
 
@@ -606,7 +605,7 @@ namespace BELNEZA.Surface {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasStrWellCode()) hash ^= StrWellCode.GetHashCode();
+      hash ^= StrWellCode.GetHashCode();
       if (wellLocationProp_ != null) hash ^= WellLocationProp.GetHashCode();
       return hash;
     }

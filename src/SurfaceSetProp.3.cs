@@ -471,37 +471,37 @@ namespace BELNEZA.Surface {
       }
       if (StrSurfaceName != other.StrSurfaceName) return false;
       if (SurfaceColor != other.SurfaceColor) return false;
-      // Floats are compared with !=, so a NaN value never equals itself, and 0.0 equals -0.0.
-      if (FScale != other.FScale) return false;
-      if (FRangeMinX != other.FRangeMinX) return false;
-      if (FRangeMaxX != other.FRangeMaxX) return false;
-      if (FRangeMinY != other.FRangeMinY) return false;
-      if (FRangeMaxY != other.FRangeMaxY) return false;
+      // Floats are compared with Equals, so a NaN value equals itself, and 0.0 equals -0.0.
+      if (!FScale.Equals(other.FScale)) return false;
+      if (!FRangeMinX.Equals(other.FRangeMinX)) return false;
+      if (!FRangeMaxX.Equals(other.FRangeMaxX)) return false;
+      if (!FRangeMinY.Equals(other.FRangeMinY)) return false;
+      if (!FRangeMaxY.Equals(other.FRangeMaxY)) return false;
       if (DisUint != other.DisUint) return false;
-      if (FDisToViewTop != other.FDisToViewTop) return false;
-      if (FDisToViewBottom != other.FDisToViewBottom) return false;
-      if (FDisToViewLeft != other.FDisToViewLeft) return false;
-      if (FDisToViewRight != other.FDisToViewRight) return false;
+      if (!FDisToViewTop.Equals(other.FDisToViewTop)) return false;
+      if (!FDisToViewBottom.Equals(other.FDisToViewBottom)) return false;
+      if (!FDisToViewLeft.Equals(other.FDisToViewLeft)) return false;
+      if (!FDisToViewRight.Equals(other.FDisToViewRight)) return false;
       return true;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
-      // Only set fields take part, and each set field's value hash is XORed in. With nothing set,
-      // the hash is 1.
+      // Every field takes part, set or not, and each value hash is XORed into a starting value
+      // of 1.
       int hash = 1;
-      if (HasStrSurfaceName()) hash ^= StrSurfaceName.GetHashCode();
-      if (HasSurfaceColor()) hash ^= SurfaceColor.GetHashCode();
-      if (HasFScale()) hash ^= FScale.GetHashCode();
-      if (HasFRangeMinX()) hash ^= FRangeMinX.GetHashCode();
-      if (HasFRangeMaxX()) hash ^= FRangeMaxX.GetHashCode();
-      if (HasFRangeMinY()) hash ^= FRangeMinY.GetHashCode();
-      if (HasFRangeMaxY()) hash ^= FRangeMaxY.GetHashCode();
-      if (HasDisUint()) hash ^= DisUint.GetHashCode();
-      if (HasFDisToViewTop()) hash ^= FDisToViewTop.GetHashCode();
-      if (HasFDisToViewBottom()) hash ^= FDisToViewBottom.GetHashCode();
-      if (HasFDisToViewLeft()) hash ^= FDisToViewLeft.GetHashCode();
-      if (HasFDisToViewRight()) hash ^= FDisToViewRight.GetHashCode();
+      hash ^= StrSurfaceName.GetHashCode();
+      hash ^= SurfaceColor.GetHashCode();
+      hash ^= FScale.GetHashCode();
+      hash ^= FRangeMinX.GetHashCode();
+      hash ^= FRangeMaxX.GetHashCode();
+      hash ^= FRangeMinY.GetHashCode();
+      hash ^= FRangeMaxY.GetHashCode();
+      hash ^= DisUint.GetHashCode();
+      hash ^= FDisToViewTop.GetHashCode();
+      hash ^= FDisToViewBottom.GetHashCode();
+      hash ^= FDisToViewLeft.GetHashCode();
+      hash ^= FDisToViewRight.GetHashCode();
       return hash;
     }
 

@@ -189,8 +189,8 @@ namespace BELNEZA.Surface {
       if (ReferenceEquals(other, this)) {
         return true;
       }
-      // Comparison is by value, so an unset well code equals one explicitly set to "", though
-      // their hash codes can differ.
+      // Comparison is by value, so an unset well code equals one explicitly set to "", and
+      // their hash codes match.
       if (StrWellCode != other.StrWellCode) return false;
       if (!object.Equals(WellTrackProp, other.WellTrackProp)) return false;
       return true;
@@ -199,7 +199,7 @@ namespace BELNEZA.Surface {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasStrWellCode()) hash ^= StrWellCode.GetHashCode();
+      hash ^= StrWellCode.GetHashCode();
       if (wellTrackProp_ != null) hash ^= WellTrackProp.GetHashCode();
       return hash;
     }

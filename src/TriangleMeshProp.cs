@@ -217,8 +217,8 @@ namespace BELNEZA.Surface {
       int hash = 1;
       hash ^= colors_.GetHashCode();
       hash ^= values_.GetHashCode();
-      if (HasAlgo()) hash ^= Algo.GetHashCode();
-      if (HasColorType()) hash ^= ColorType.GetHashCode();
+      hash ^= Algo.GetHashCode();
+      hash ^= ColorType.GetHashCode();
       return hash;
     }
 

@@ -256,24 +256,24 @@ namespace BELNEZA.Surface {
       }
       // Only values are compared, not presence, so a cleared field equals one set to its default.
       if (Visiable != other.Visiable) return false;
-      if (Dist != other.Dist) return false;
+      if (!Dist.Equals(other.Dist)) return false;
       if (Precision != other.Precision) return false;
       if (Reverse != other.Reverse) return false;
       if (!object.Equals(Ft, other.Ft)) return false;
-      if (FStartPos != other.FStartPos) return false;
+      if (!FStartPos.Equals(other.FStartPos)) return false;
       return true;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public override int GetHashCode() {
       int hash = 1;
-      // Absent fields are left out of the hash.
-      if (HasVisiable()) hash ^= Visiable.GetHashCode();
-      if (HasDist()) hash ^= Dist.GetHashCode();
-      if (HasPrecision()) hash ^= Precision.GetHashCode();
-      if (HasReverse()) hash ^= Reverse.GetHashCode();
+      // Absent fields feed the hash too, with their default values.
+      hash ^= Visiable.GetHashCode();
+      hash ^= Dist.GetHashCode();
+      hash ^= Precision.GetHashCode();
+      hash ^= Reverse.GetHashCode();
       if (ft_ != null) hash ^= Ft.GetHashCode();
-      if (HasFStartPos()) hash ^= FStartPos.GetHashCode();
+      hash ^= FStartPos.GetHashCode();
       return hash;
     }
 

@@ -155,8 +155,8 @@ namespace BELNEZA.Surface {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public override int GetHashCode() {
       int hash = 1;
-      // The guid enters the hash only when set, while the list always does.
-      if (HasStrGuid()) hash ^= StrGuid.GetHashCode();
+      // The guid and the list always enter the hash.
+      hash ^= StrGuid.GetHashCode();
       hash ^= points_.GetHashCode();
       return hash;
     }

@@ -322,7 +322,7 @@ namespace BELNEZA.Surface {
       }
       if (StrGuid != other.StrGuid) return false;
       if (StrSymbolName != other.StrSymbolName) return false;
-      if (FSymbolSz != other.FSymbolSz) return false;
+      if (!FSymbolSz.Equals(other.FSymbolSz)) return false;
       if (BLabelVisable != other.BLabelVisable) return false;
       if (!object.Equals(LabelFont, other.LabelFont)) return false;
       if (UlShowNum != other.UlShowNum) return false;
@@ -332,19 +332,19 @@ namespace BELNEZA.Surface {
     }
 
     /// <summary>
-    /// XOR starts from 1. Scalars only count when their presence bit is set, and the font only
-    /// counts when it is non-null.
+    /// XOR starts from 1. Scalars count whether or not their presence bit is set, and the font
+    /// only counts when it is non-null.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasStrGuid()) hash ^= StrGuid.GetHashCode();
-      if (HasStrSymbolName()) hash ^= StrSymbolName.GetHashCode();
-      if (HasFSymbolSz()) hash ^= FSymbolSz.GetHashCode();
-      if (HasBLabelVisable()) hash ^= BLabelVisable.GetHashCode();
+      hash ^= StrGuid.GetHashCode();
+      hash ^= StrSymbolName.GetHashCode();
+      hash ^= FSymbolSz.GetHashCode();
+      hash ^= BLabelVisable.GetHashCode();
       if (labelFont_ != null) hash ^= LabelFont.GetHashCode();
-      if (HasUlShowNum()) hash ^= UlShowNum.GetHashCode();
-      if (HasBLockMarkItem()) hash ^= BLockMarkItem.GetHashCode();
+      hash ^= UlShowNum.GetHashCode();
+      hash ^= BLockMarkItem.GetHashCode();
       hash ^= colors_.GetHashCode();
       return hash;
     }
@@ -645,7 +645,7 @@ namespace BELNEZA.Surface {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasStrGuid()) hash ^= StrGuid.GetHashCode();
+      hash ^= StrGuid.GetHashCode();
       hash ^= wellmarkItem_.GetHashCode();
       return hash;
     }

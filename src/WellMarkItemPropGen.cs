@@ -208,10 +208,10 @@ namespace BELNEZA.Surface {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public override int GetHashCode() {
       int hash = 1;
-      // Only set fields enter the hash.
-      if (HasStrWellCode()) hash ^= StrWellCode.GetHashCode();
-      if (HasUlSymbolColor()) hash ^= UlSymbolColor.GetHashCode();
-      if (HasUllabelFtColor()) hash ^= UllabelFtColor.GetHashCode();
+      // Every field enters the hash, set or not.
+      hash ^= StrWellCode.GetHashCode();
+      hash ^= UlSymbolColor.GetHashCode();
+      hash ^= UllabelFtColor.GetHashCode();
       return hash;
     }
 

@@ -218,18 +218,17 @@ public sealed class WellsLinkSectionPoint : pb::IMessage<WellsLinkSectionPoint> 
   }
 
   /// <summary>
-  /// Only present fields add to the hash, yet Equals ignores presence. Two equal objects can
-  /// therefore hash differently when one has a field set to its default, so changes must keep the
-  /// two methods consistent.
+  /// Every field adds to the hash, present or not, as Equals ignores presence, so two equal
+  /// objects hash alike; changes must keep the two methods consistent.
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public override int GetHashCode() {
     int hash = 1;
-    if (HasStrWellCode()) hash ^= StrWellCode.GetHashCode();
-    if (HasStrWellName()) hash ^= StrWellName.GetHashCode();
+    hash ^= StrWellCode.GetHashCode();
+    hash ^= StrWellName.GetHashCode();
     hash ^= CoordX.GetHashCode();
     hash ^= CoordY.GetHashCode();
-    if (HasBIsShow()) hash ^= BIsShow.GetHashCode();
+    hash ^= BIsShow.GetHashCode();
     return hash;
   }
 
@@ -486,8 +485,8 @@ public sealed class WellsLinkSectionData : pb::IMessage<WellsLinkSectionData> {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public override int GetHashCode() {
     int hash = 1;
-    if (HasStrWellsLinkSectionGuid()) hash ^= StrWellsLinkSectionGuid.GetHashCode();
-    if (HasStrTitleName()) hash ^= StrTitleName.GetHashCode();
+    hash ^= StrWellsLinkSectionGuid.GetHashCode();
+    hash ^= StrTitleName.GetHashCode();
     hash ^= points_.GetHashCode();
     return hash;
   }

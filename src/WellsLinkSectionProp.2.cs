@@ -497,9 +497,9 @@ namespace BELNEZA.Surface {
       if (StrWellsLinkSectionGuid != other.StrWellsLinkSectionGuid) return false;
       if (BIsVisible != other.BIsVisible) return false;
       if (BSymbolVisble != other.BSymbolVisble) return false;
-      // Float compared with !=, so NaN never equals NaN and a message holding NaN is unequal even
-      // to its own clone.
-      if (FSymbolSz != other.FSymbolSz) return false;
+      // Float compared with Equals, so NaN equals NaN and a message holding NaN equals its own
+      // clone.
+      if (!FSymbolSz.Equals(other.FSymbolSz)) return false;
       if (SymbolColor != other.SymbolColor) return false;
       if (!object.Equals(LineStyle, other.LineStyle)) return false;
       if (SymbolType != other.SymbolType) return false;
@@ -514,25 +514,25 @@ namespace BELNEZA.Surface {
     }
 
     /// <summary>
-    /// Unlike Equals, this only mixes in fields that are set, so two messages equal by value may
-    /// hash differently when one has a field explicitly set to its default.
+    /// Like Equals, this ignores presence, so two messages equal by value hash alike even when one
+    /// has a field explicitly set to its default.
     /// </summary>
     public override int GetHashCode() {
       int hash = 1;
-      if (HasStrWellsLinkSectionGuid()) hash ^= StrWellsLinkSectionGuid.GetHashCode();
-      if (HasBIsVisible()) hash ^= BIsVisible.GetHashCode();
-      if (HasBSymbolVisble()) hash ^= BSymbolVisble.GetHashCode();
-      if (HasFSymbolSz()) hash ^= FSymbolSz.GetHashCode();
-      if (HasSymbolColor()) hash ^= SymbolColor.GetHashCode();
+      hash ^= StrWellsLinkSectionGuid.GetHashCode();
+      hash ^= BIsVisible.GetHashCode();
+      hash ^= BSymbolVisble.GetHashCode();
+      hash ^= FSymbolSz.GetHashCode();
+      hash ^= SymbolColor.GetHashCode();
       if (lineStyle_ != null) hash ^= LineStyle.GetHashCode();
-      if (HasSymbolType()) hash ^= SymbolType.GetHashCode();
-      if (HasBTitleVisble()) hash ^= BTitleVisble.GetHashCode();
-      if (HasTitleVisibleTop()) hash ^= TitleVisibleTop.GetHashCode();
-      if (HasTitleVisibleCenter()) hash ^= TitleVisibleCenter.GetHashCode();
-      if (HasTitleVisibleBottom()) hash ^= TitleVisibleBottom.GetHashCode();
+      hash ^= SymbolType.GetHashCode();
+      hash ^= BTitleVisble.GetHashCode();
+      hash ^= TitleVisibleTop.GetHashCode();
+      hash ^= TitleVisibleCenter.GetHashCode();
+      hash ^= TitleVisibleBottom.GetHashCode();
       if (titleFont_ != null) hash ^= TitleFont.GetHashCode();
-      if (HasAlignStyle()) hash ^= AlignStyle.GetHashCode();
-      if (HasStrAlignParam()) hash ^= StrAlignParam.GetHashCode();
+      hash ^= AlignStyle.GetHashCode();
+      hash ^= StrAlignParam.GetHashCode();
       return hash;
     }
 

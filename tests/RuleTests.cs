@@ -26,7 +26,7 @@ namespace BELNEZA.Surface.Tests {
 
     [Theory]
     [MemberData(nameof(WithPresenceBits))]
-    public void A_scalar_set_to_its_default_is_written_and_overwrites_and_Clear_drops_its_bit_alone(string name) {
+    public void A_scalar_set_to_its_default_is_written_equals_unset_and_overwrites_and_Clear_drops_its_bit_alone(string name) {
       var d = Descriptor(name);
       var tracked = d.Fields.InFieldNumberOrder().Where(f => Scalar(f) && Has(f) != null).ToList();
       foreach (var f in tracked) {
@@ -34,6 +34,8 @@ namespace BELNEZA.Surface.Tests {
         Assert.False(IsSet(m, f), f.FullName);
         f.Accessor.SetValue(m, Default(f));
         Assert.True(IsSet(m, f), f.FullName);
+        Assert.Equal(New(d), m);
+        Assert.True(New(d).GetHashCode() == m.GetHashCode(), $"{f.FullName}: an explicit default changes the hash of an equal message");
         var bytes = m.ToByteArray();
         Assert.True(bytes.Length > 0 && bytes.Length == m.CalculateSize(), $"{f.FullName}: explicit default not written");
         Assert.True(IsSet(Parse(d, bytes), f), $"{f.FullName}: explicit default not read back as set");
