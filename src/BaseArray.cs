@@ -103,7 +103,6 @@ namespace BELNEZA.BasePB {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void WriteTo(pb::CodedOutputStream output) {
-      // Proto3: scalars are written only when they differ from the default.
       values_.WriteTo(output, _repeated_values_codec);
     }
 

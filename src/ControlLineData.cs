@@ -45,9 +45,9 @@ namespace BELNEZA.Surface {
       value_ = other.value_;
       interType_ = other.interType_;
       radius_ = other.radius_;
-      // The bits are copied into a fresh array so the clone's presence flags never share storage
-      // with the source.
-      this.has_bits_ = new byte[1]; other.has_bits_.CopyTo(this.has_bits_, 0);
+      // The bits are copied into this instance's own array so the clone's presence flags never
+      // share storage with the source.
+      other.has_bits_.CopyTo(has_bits_, 0);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

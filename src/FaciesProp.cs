@@ -59,8 +59,8 @@ namespace BELNEZA.Surface {
       pos_ = other.pos_.Clone();
       FillInfo = other.fillInfo_ != null ? other.FillInfo.Clone() : null;
       visible_ = other.visible_;
-      // This copies the presence bits after the values. The setters are bypassed above, so the
-      // bits would otherwise stay all zero.
+      // This copies the presence bits after the values. The scalar setters are bypassed above, so
+      // the bits would otherwise stay all zero.
       other.has_bits_.CopyTo(has_bits_, 0);
     }
 

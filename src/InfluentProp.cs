@@ -54,7 +54,7 @@ namespace BELNEZA.Surface {
   }
 
   /// <summary>
-  /// Arrow cap shape. None is 0 and is the default, which is never written.
+  /// Arrow cap shape. None is 0 and is the default.
   /// </summary>
   public enum ArrowCapStyle {
     [pbr::OriginalName("None")] None = 0,

@@ -9,7 +9,7 @@ namespace BELNEZA.Surface {
   
   /// <summary>
   ///**************** Level Data ******************
-	/// draw by Kriging
+  /// draw by Kriging
   /// </summary>
   public sealed class LevelData : pb::IMessage<LevelData> {
     /// <summary>

@@ -317,8 +317,8 @@ namespace BELNEZA.Surface {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      // Every field feeds the hash, present or not, and XOR makes the result independent of field
-      // order.
+      // Every field but an absent Clrdata feeds the hash, present or not, and XOR makes the result
+      // independent of field order.
       hash ^= StrGuid.GetHashCode();
       hash ^= StrColorBar.GetHashCode();
       if (clrdata_ != null) hash ^= Clrdata.GetHashCode();

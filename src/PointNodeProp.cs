@@ -98,7 +98,7 @@ namespace BELNEZA.Surface {
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     private void ClearHasVisiable() {
-      // 254 is every bit except bit 0, so the other eight flags in byte 0 are kept.
+      // 254 is every bit except bit 0, so the other seven flags in byte 0 are kept.
       has_bits_[0] &= 254;
     }
 
@@ -348,7 +348,7 @@ namespace BELNEZA.Surface {
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public bool HasTrendLabel() {
-      // TrendLabel is the tenth tracked field, so it spills into the second byte.
+      // TrendLabel is the ninth tracked field, so it spills into the second byte.
       return (has_bits_[1] & 1) != 0;
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -10,8 +10,7 @@ namespace BELNEZA.Surface {
   /// <summary>
   /// Holds the parsed schema for both polygon message types, filled once in the static constructor.
   /// </summary>
-  public 
-    static class PolygonDataReflection {
+  public static class PolygonDataReflection {
     #region Descriptor
 
     private static pbr::FileDescriptor descriptor;

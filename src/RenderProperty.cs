@@ -708,7 +708,6 @@ namespace BELNEZA.Rendering {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void WriteTo(pb::CodedOutputStream output) {
-      // Proto3: scalars are written only when they differ from the default.
       colors_.WriteTo(output, _repeated_colors_codec);
       values_.WriteTo(output, _repeated_values_codec);
     }

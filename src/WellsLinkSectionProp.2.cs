@@ -18,7 +18,7 @@ namespace BELNEZA.Surface {
     private static readonly pb::MessageParser<WellsLinkSectionProp> _parser = new pb::MessageParser<WellsLinkSectionProp>(() => new WellsLinkSectionProp());
     /// <summary>
     /// Presence flags for the twelve scalar and enum fields, eight per byte: byte 0 holds fields 1
-    /// to 8 except LineStyle, byte 1 holds titleVisibleCenter, titleVisibleBottom, alignStyle and
+    /// to 9 except LineStyle, byte 1 holds titleVisibleCenter, titleVisibleBottom, alignStyle and
     /// strAlignParam in bits 1, 2, 4 and 8.
     /// </summary>
     private byte[] has_bits_ = new byte[2];

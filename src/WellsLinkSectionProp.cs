@@ -52,7 +52,7 @@ public static class WellsLinkSectionPropReflection {
 
 #region Enums
 /// <summary>
-/// Zero is the default value, so CircleType is never written to the wire.
+/// CircleType (0) is the default value.
 /// </summary>
 public enum SymbolType {
   [pbr::OriginalName("CIRCLE_TYPE")] CircleType = 0,
