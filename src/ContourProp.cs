@@ -1,108 +1,38 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
 using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
-
+using scg = global::System.Collections.Generic;
 namespace BELNEZA.Surface {
 
-  /// <summary>Holder for reflection information generated from ContourProp.proto</summary>
-  public static class ContourPropReflection {
-    #region Descriptor
-    /// <summary>File descriptor for ContourProp.proto</summary>
-    public static pbr::FileDescriptor Descriptor {
-      // Set once by the static constructor. Reading Descriptor on either message type below
-      // triggers it.
-      get { return descriptor; }
-    }
-    private static pbr::FileDescriptor descriptor;
-
-    /// <summary>
-    /// The descriptor is built from the embedded serialized bytes. The two imported file
-    /// descriptors are passed in alongside, and they must cover the types this file refers to.
-    /// </summary>
-    static ContourPropReflection() {
-      byte[] descriptorData = global::System.Convert.FromBase64String(
-          string.Concat(
-            "ChFDb250b3VyUHJvcC5wcm90bxILVEdTLlN1cmZhY2UaFFJlbmRlclByb3Bl",
-            "cnR5LnByb3RvGhNWYWx1ZU1hcmtQcm9wLnByb3RvIu0BChBDb250b3VyQWxn",
-            "b1BhcmFtEjgKCGFsZ29UeXBlGAEgASgOMiYuVEdTLlN1cmZhY2UuQ29udG91",
-            "ckFsZ29QYXJhbS5BbGdvVHlwZRIMCgRyb3dzGAIgASgNEgwKBGNvbHMYAyAB",
-            "KA0SDgoGbWluVmFsGAQgASgBEg4KBm1heFZhbBgFIAEoARIQCghpbnRlcnZh",
-            "bBgGIAEoASJRCghBbGdvVHlwZRIQCgxNaW5DdXJ2YXR1cmUQABIOCgpNaW5U",
-            "ZW5zaWxlEAESEgoOUmFkaWFsRnVuY3Rpb24QAhIPCgtUcmlhbmdsZU5ldBAD",
-            "IsUECgtDb250b3VyUHJvcBIQCgh2aXNpYWJsZRgBIAEoCBIvCghhbGdvUGFy",
-            "YRgCIAEoCzIdLlRHUy5TdXJmYWNlLkNvbnRvdXJBbGdvUGFyYW0SLAoIbWFy",
-            "a1Byb3AYAyABKAsyGi5UR1MuU3VyZmFjZS5WYWx1ZU1hcmtQcm9wEhAKCG1h",
-            "cmtTdGVwGAQgASgNEi8KBHR5cGUYBSABKA4yIS5UR1MuU3VyZmFjZS5Db250",
-            "b3VyUHJvcC5GaWxsVHlwZRItCghjb2xvcmJhchgGIAEoCzIbLlRHUy5SZW5k",
-            "ZXJpbmcuQ29sb3JCYXJEYXRhEhAKCHNob3dMaW5lGAcgASgIEhAKCHNob3dB",
-            "cmVhGAggASgIEhEKCXNob3dQb2ludBgJIAEoCBIVCg1zaG93SElMT1BvaW50",
-            "GAogASgIEjkKC3N1cmZhY2VUeXBlGAsgASgOMiQuVEdTLlN1cmZhY2UuQ29u",
-            "dG91clByb3AuU3VyZmFjZVR5cGUSEQoJdHJlbmRUeXBlGAwgASgFEhMKC3No",
-            "b3dDdHJMaW5lGA0gASgIEjMKCGdyaWRUeXBlGA4gASgOMiEuVEdTLlN1cmZh",
-            "Y2UuQ29udG91clByb3AuR3JpZFR5cGUiJwoLU3VyZmFjZVR5cGUSDQoJRGF0",
-            "YVZhbHVlEAASCQoFVHJlbmQQASIdCghGaWxsVHlwZRIICgRBcmVhEAASBwoD",
-            "TmV0EAEiJQoIR3JpZFR5cGUSCwoHVHJpR3JpZBAAEgwKCFJlY3RHcmlkEAFi",
-            "BnByb3RvMw=="));
-      // Each property-name list must follow the field order of its message in the descriptor. The
-      // message types must keep this order: ContourAlgoParam is index 0 and ContourProp index 1,
-      // matching the MessageTypes index each Descriptor property reads.
-      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::BELNEZA.Rendering.RenderPropertyReflection.Descriptor, global::BELNEZA.Surface.ValueMarkPropReflection.Descriptor, },
-          new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::BELNEZA.Surface.ContourAlgoParam), global::BELNEZA.Surface.ContourAlgoParam.Parser, new[]{ "AlgoType", "Rows", "Cols", "MinVal", "MaxVal", "Interval" }, null, new[]{ typeof(global::BELNEZA.Surface.ContourAlgoParam.Types.AlgoType) }, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::BELNEZA.Surface.ContourProp), global::BELNEZA.Surface.ContourProp.Parser, new[]{ "Visiable", "AlgoPara", "MarkProp", "MarkStep", "Type", "Colorbar", "ShowLine", "ShowArea", "ShowPoint", "ShowHILOPoint", "SurfaceType", "TrendType", "ShowCtrLine", "GridType" }, null, new[]{ typeof(global::BELNEZA.Surface.ContourProp.Types.SurfaceType), typeof(global::BELNEZA.Surface.ContourProp.Types.FillType), typeof(global::BELNEZA.Surface.ContourProp.Types.GridType) }, null)
-          }));
-    }
-    #endregion
-  }
-}
-#region Messages
-namespace BELNEZA.Surface {
+  #region Messages
   /// <summary>
-  /// 标绘算法参数
+  /// Protobuf message holding contour drawing settings. Scalar fields track presence in two bit
+  /// masks, so an explicitly set default value (false, 0, Area, DataValue, TriGrid) is still
+  /// written and reported by the Has methods. Message fields count as present when non-null.
   /// </summary>
-  public sealed class ContourAlgoParam : pb::IMessage<ContourAlgoParam> {
+  public sealed class ContourProp : pb::IMessage<ContourProp> {
+    private static readonly pb::MessageParser<ContourProp> _parser = new pb::MessageParser<ContourProp>(() => new ContourProp());
     /// <summary>
-    /// Shared parser. Each parse starts from a new empty instance.
+    /// Bits 1 to 128 mark visiable, markStep, type, showLine, showArea, showPoint, showHILOPoint
+    /// and surfaceType in that order. A new field needs its own unused bit, and it must be tested
+    /// the same way in WriteTo, CalculateSize, GetHashCode and MergeFrom.
     /// </summary>
-    private static readonly pb::MessageParser<ContourAlgoParam> _parser = new pb::MessageParser<ContourAlgoParam>(() => new ContourAlgoParam());
-
-    /// <summary>Field number for the "algoType" field.</summary>
-    public const int AlgoTypeFieldNumber = 1;
+    private int _hasBits0;
     /// <summary>
-    /// Scalar fields start at zero values. The has bits in _has_bits_ tell an unset field from one
-    /// set to zero.
+    /// Bits 1, 2 and 4 mark trendType, showCtrLine and gridType.
     /// </summary>
-    private global::BELNEZA.Surface.ContourAlgoParam.Types.AlgoType algoType_;
-    /// <summary>Field number for the "rows" field.</summary>
-    public const int RowsFieldNumber = 2;
-    private uint rows_;
-
-    /// <summary>Field number for the "cols" field.</summary>
-    public const int ColsFieldNumber = 3;
-    private uint cols_;
-
-    /// <summary>Field number for the "minVal" field.</summary>
-    public const int MinValFieldNumber = 4;
-    private double minVal_;
-    /// <summary>Field number for the "maxVal" field.</summary>
-    public const int MaxValFieldNumber = 5;
-    private double maxVal_;
-    /// <summary>Field number for the "interval" field.</summary>
-    public const int IntervalFieldNumber = 6;
-    private double interval_;
-
-    /// <summary>
-    /// Bits 0 to 5 flag algoType, rows, cols, minVal, maxVal and interval, in that order. The clear
-    /// masks 254, 253, 251, 247, 239 and 223 each drop exactly one of these bits.
-    /// </summary>
-    private readonly byte[] _has_bits_ = new byte[1];
-
+    private int _hasBits1;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public static pb::MessageParser<ContourAlgoParam> Parser { get { return _parser; } }
+    public static pb::MessageParser<ContourProp> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::BELNEZA.Surface.ContourPropReflection.Descriptor.MessageTypes[0]; }
+      // Index 1 is this message's position in the file descriptor. Reordering messages in the
+      // schema changes which descriptor is returned here.
+      get { return global::BELNEZA.Surface.ContourPropReflection.Descriptor.MessageTypes[1]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -111,244 +41,427 @@ namespace BELNEZA.Surface {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public ContourAlgoParam() {
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public ContourAlgoParam(ContourAlgoParam other) : this() {
-      // Plain value copies are enough here, as every field is a scalar. Has bits are copied so the
-      // clone reports the same set state as the source.
-      algoType_ = other.algoType_;
-      rows_ = other.rows_;
-      cols_ = other.cols_;
-      minVal_ = other.minVal_;
-      maxVal_ = other.maxVal_;
-      interval_ = other.interval_;
-      other._has_bits_.CopyTo(_has_bits_, 0);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public ContourAlgoParam Clone() {
-      return new ContourAlgoParam(this);
+    public ContourProp() {
     }
 
     /// <summary>
-    ///插值算法
+    /// Deep copy. Nested messages are cloned so edits to the copy never reach the source, and the
+    /// presence masks are copied so the Has state matches.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::BELNEZA.Surface.ContourAlgoParam.Types.AlgoType AlgoType {
-      get { return algoType_; }
-      set {
-        algoType_ = value;
-        SetHasAlgoType();
-      }
-    }
-    /// <summary>Gets whether the algoType field is set</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public bool HasAlgoType() {
-      return (_has_bits_[0] & 1) != 0;
-    }
-    /// <summary>Clears the value of the algoType field</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public void ClearAlgoType() {
-      // This is the zero value of the enum, so a cleared field reads the same as a field never
-      // set.
-      algoType_ = global::BELNEZA.Surface.ContourAlgoParam.Types.AlgoType.MinCurvature;
-      ClearHasAlgoType();
-    }
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    private void SetHasAlgoType() {
-      _has_bits_[0] |= 1;
-    }
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    private void ClearHasAlgoType() {
-      _has_bits_[0] &= 254;
+    public ContourProp(ContourProp other) : this() {
+      visiable_ = other.visiable_;
+      // The field is tested rather than the property, so a null source stays null instead of
+      // becoming an empty message.
+      AlgoPara = other.algoPara_ != null ? other.AlgoPara.Clone() : null;
+      MarkProp = other.markProp_ != null ? other.MarkProp.Clone() : null;
+      markStep_ = other.markStep_;
+      type_ = other.type_;
+      Colorbar = other.colorbar_ != null ? other.Colorbar.Clone() : null;
+      showLine_ = other.showLine_;
+      showArea_ = other.showArea_;
+      showPoint_ = other.showPoint_;
+      showHILOPoint_ = other.showHILOPoint_;
+      surfaceType_ = other.surfaceType_;
+      trendType_ = other.trendType_;
+      showCtrLine_ = other.showCtrLine_;
+      gridType_ = other.gridType_;
+      _hasBits0 = other._hasBits0;
+      _hasBits1 = other._hasBits1;
     }
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public ContourProp Clone() {
+      return new ContourProp(this);
+    }
+
+    /// <summary>Field number for the "visiable" field.</summary>
+    public const int VisiableFieldNumber = 1;
+    private bool visiable_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Visiable {
+      get { return visiable_; }
+      set {
+        visiable_ = value;
+        _hasBits0 |= 1;
+      }
+    }
+    /// <summary>Gets whether the "visiable" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool HasVisiable() {
+      return (_hasBits0 & 1) != 0;
+    }
+    /// <summary>Clears the value of the "visiable" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void ClearVisiable() {
+      visiable_ = false;
+      _hasBits0 &= ~1;
+    }
+
+    /// <summary>Field number for the "algoPara" field.</summary>
+    public const int AlgoParaFieldNumber = 2;
+    private global::BELNEZA.Surface.ContourAlgoParam algoPara_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::BELNEZA.Surface.ContourAlgoParam AlgoPara {
+      get { return algoPara_; }
+      set {
+        algoPara_ = value;
+      }
+    }
+    /// <summary>Gets whether the algoPara field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool HasAlgoPara() {
+      return algoPara_ != null;
+    }
+    /// <summary>Clears the value of the algoPara field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void ClearAlgoPara() {
+      algoPara_ = null;
+    }
+
+    /// <summary>Field number for the "markProp" field.</summary>
+    public const int MarkPropFieldNumber = 3;
+    private global::BELNEZA.Surface.ValueMarkProp markProp_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::BELNEZA.Surface.ValueMarkProp MarkProp {
+      get { return markProp_; }
+      set {
+        markProp_ = value;
+      }
+    }
+    /// <summary>Gets whether the markProp field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool HasMarkProp() {
+      return markProp_ != null;
+    }
+    /// <summary>Clears the value of the markProp field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void ClearMarkProp() {
+      markProp_ = null;
+    }
+
+    /// <summary>Field number for the "markStep" field.</summary>
+    public const int MarkStepFieldNumber = 4;
+    private uint markStep_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public uint MarkStep {
+      get { return markStep_; }
+      set {
+        markStep_ = value;
+        _hasBits0 |= 2;
+      }
+    }
+    /// <summary>Gets whether the "markStep" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool HasMarkStep() {
+      return (_hasBits0 & 2) != 0;
+    }
+    /// <summary>Clears the value of the "markStep" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void ClearMarkStep() {
+      markStep_ = 0;
+      _hasBits0 &= ~2;
+    }
+
+    /// <summary>Field number for the "type" field.</summary>
+    public const int TypeFieldNumber = 5;
     /// <summary>
-    ///标绘范围行数(切向纬度的个数)
+    /// The default is Area (0), so Type reads as Area even when HasType is false.
     /// </summary>
+    private global::BELNEZA.Surface.ContourProp.Types.FillType type_ = global::BELNEZA.Surface.ContourProp.Types.FillType.Area;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public uint Rows {
-      get { return rows_; }
+    public global::BELNEZA.Surface.ContourProp.Types.FillType Type {
+      get { return type_; }
       set {
-        rows_ = value;
-        SetHasRows();
+        type_ = value;
+        _hasBits0 |= 4;
       }
     }
-    /// <summary>Gets whether the rows field is set</summary>
+    /// <summary>Gets whether the "type" field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public bool HasRows() {
-      return (_has_bits_[0] & 2) != 0;
+    public bool HasType() {
+      return (_hasBits0 & 4) != 0;
     }
-    /// <summary>Clears the value of the rows field</summary>
+    /// <summary>Clears the value of the "type" field</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public void ClearRows() {
-      rows_ = 0;
-      ClearHasRows();
-    }
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    private void SetHasRows() {
-      _has_bits_[0] |= 2;
-    }
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    private void ClearHasRows() {
-      _has_bits_[0] &= 253;
+    public void ClearType() {
+      type_ = global::BELNEZA.Surface.ContourProp.Types.FillType.Area;
+      _hasBits0 &= ~4;
     }
 
+    /// <summary>Field number for the "colorbar" field.</summary>
+    public const int ColorbarFieldNumber = 6;
+    private global::BELNEZA.Rendering.ColorBarData colorbar_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::BELNEZA.Rendering.ColorBarData Colorbar {
+      get { return colorbar_; }
+      set {
+        colorbar_ = value;
+      }
+    }
+    /// <summary>Gets whether the colorbar field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool HasColorbar() {
+      return colorbar_ != null;
+    }
+    /// <summary>Clears the value of the colorbar field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void ClearColorbar() {
+      colorbar_ = null;
+    }
+
+    /// <summary>Field number for the "showLine" field.</summary>
+    public const int ShowLineFieldNumber = 7;
+    private bool showLine_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool ShowLine {
+      get { return showLine_; }
+      set {
+        showLine_ = value;
+        _hasBits0 |= 8;
+      }
+    }
+    /// <summary>Gets whether the "showLine" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool HasShowLine() {
+      return (_hasBits0 & 8) != 0;
+    }
+    /// <summary>Clears the value of the "showLine" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void ClearShowLine() {
+      showLine_ = false;
+      _hasBits0 &= ~8;
+    }
+
+    /// <summary>Field number for the "showArea" field.</summary>
+    public const int ShowAreaFieldNumber = 8;
+    private bool showArea_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool ShowArea {
+      get { return showArea_; }
+      set {
+        showArea_ = value;
+        _hasBits0 |= 16;
+      }
+    }
+    /// <summary>Gets whether the "showArea" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool HasShowArea() {
+      return (_hasBits0 & 16) != 0;
+    }
+    /// <summary>Clears the value of the "showArea" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void ClearShowArea() {
+      showArea_ = false;
+      _hasBits0 &= ~16;
+    }
+
+    /// <summary>Field number for the "showPoint" field.</summary>
+    public const int ShowPointFieldNumber = 9;
+    private bool showPoint_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool ShowPoint {
+      get { return showPoint_; }
+      set {
+        showPoint_ = value;
+        _hasBits0 |= 32;
+      }
+    }
+    /// <summary>Gets whether the "showPoint" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool HasShowPoint() {
+      return (_hasBits0 & 32) != 0;
+    }
+    /// <summary>Clears the value of the "showPoint" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void ClearShowPoint() {
+      showPoint_ = false;
+      _hasBits0 &= ~32;
+    }
+
+    /// <summary>Field number for the "showHILOPoint" field.</summary>
+    public const int ShowHILOPointFieldNumber = 10;
+    private bool showHILOPoint_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool ShowHILOPoint {
+      get { return showHILOPoint_; }
+      set {
+        showHILOPoint_ = value;
+        _hasBits0 |= 64;
+      }
+    }
+    /// <summary>Gets whether the "showHILOPoint" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool HasShowHILOPoint() {
+      return (_hasBits0 & 64) != 0;
+    }
+    /// <summary>Clears the value of the "showHILOPoint" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void ClearShowHILOPoint() {
+      showHILOPoint_ = false;
+      _hasBits0 &= ~64;
+    }
+
+    /// <summary>Field number for the "surfaceType" field.</summary>
+    public const int SurfaceTypeFieldNumber = 11;
     /// <summary>
-    ///标绘范围列数(切向经度的个数)  标绘节点数 = 行 * 列
+    /// The default is DataValue (0), so SurfaceType reads as DataValue even when HasSurfaceType is
+    /// false.
     /// </summary>
+    private global::BELNEZA.Surface.ContourProp.Types.SurfaceType surfaceType_ = global::BELNEZA.Surface.ContourProp.Types.SurfaceType.DataValue;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public uint Cols {
-      get { return cols_; }
+    public global::BELNEZA.Surface.ContourProp.Types.SurfaceType SurfaceType {
+      get { return surfaceType_; }
       set {
-        cols_ = value;
-        SetHasCols();
+        surfaceType_ = value;
+        _hasBits0 |= 128;
       }
     }
-    /// <summary>Gets whether the cols field is set</summary>
+    /// <summary>Gets whether the "surfaceType" field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public bool HasCols() {
-      return (_has_bits_[0] & 4) != 0;
+    public bool HasSurfaceType() {
+      return (_hasBits0 & 128) != 0;
     }
-    /// <summary>Clears the value of the cols field</summary>
+    /// <summary>Clears the value of the "surfaceType" field</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public void ClearCols() {
-      cols_ = 0;
-      ClearHasCols();
-    }
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    private void SetHasCols() {
-      _has_bits_[0] |= 4;
-    }
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    private void ClearHasCols() {
-      _has_bits_[0] &= 251;
+    public void ClearSurfaceType() {
+      surfaceType_ = global::BELNEZA.Surface.ContourProp.Types.SurfaceType.DataValue;
+      _hasBits0 &= ~128;
     }
 
+    /// <summary>Field number for the "trendType" field.</summary>
+    public const int TrendTypeFieldNumber = 12;
     /// <summary>
-    ///标绘范围属性值下限
+    /// The value is a plain int rather than an enum, so any value round-trips unchecked, and
+    /// negative values take the full varint width on the wire.
     /// </summary>
+    private int trendType_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public double MinVal {
-      get { return minVal_; }
+    public int TrendType {
+      get { return trendType_; }
       set {
-        minVal_ = value;
-        SetHasMinVal();
+        trendType_ = value;
+        _hasBits1 |= 1;
       }
     }
-    /// <summary>Gets whether the minVal field is set</summary>
+    /// <summary>Gets whether the "trendType" field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public bool HasMinVal() {
-      return (_has_bits_[0] & 8) != 0;
+    public bool HasTrendType() {
+      return (_hasBits1 & 1) != 0;
     }
-    /// <summary>Clears the value of the minVal field</summary>
+    /// <summary>Clears the value of the "trendType" field</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public void ClearMinVal() {
-      minVal_ = 0D;
-      ClearHasMinVal();
-    }
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    private void SetHasMinVal() {
-      _has_bits_[0] |= 8;
-    }
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    private void ClearHasMinVal() {
-      _has_bits_[0] &= 247;
+    public void ClearTrendType() {
+      trendType_ = 0;
+      _hasBits1 &= ~1;
     }
 
+    /// <summary>Field number for the "showCtrLine" field.</summary>
+    public const int ShowCtrLineFieldNumber = 13;
+    private bool showCtrLine_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public double MaxVal {
-      get { return maxVal_; }
+    public bool ShowCtrLine {
+      get { return showCtrLine_; }
       set {
-        maxVal_ = value;
-        SetHasMaxVal();
+        showCtrLine_ = value;
+        _hasBits1 |= 2;
       }
     }
-    /// <summary>Gets whether the maxVal field is set</summary>
+    /// <summary>Gets whether the "showCtrLine" field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public bool HasMaxVal() {
-      return (_has_bits_[0] & 16) != 0;
+    public bool HasShowCtrLine() {
+      return (_hasBits1 & 2) != 0;
     }
-    /// <summary>Clears the value of the maxVal field</summary>
+    /// <summary>Clears the value of the "showCtrLine" field</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public void ClearMaxVal() {
-      maxVal_ = 0D;
-      ClearHasMaxVal();
-    }
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    private void SetHasMaxVal() {
-      _has_bits_[0] |= 16;
-    }
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    private void ClearHasMaxVal() {
-      _has_bits_[0] &= 239;
+    public void ClearShowCtrLine() {
+      showCtrLine_ = false;
+      _hasBits1 &= ~2;
     }
 
+    /// <summary>Field number for the "gridType" field.</summary>
+    public const int GridTypeFieldNumber = 14;
     /// <summary>
-    ///标绘范围属性值间隔(如风垂直切变，0.5m/s/100hPa；水平散度，1.0E-5/s)
+    /// The default is TriGrid (0), so GridType reads as TriGrid even when HasGridType is false.
     /// </summary>
+    private global::BELNEZA.Surface.ContourProp.Types.GridType gridType_ = global::BELNEZA.Surface.ContourProp.Types.GridType.TriGrid;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public double Interval {
-      get { return interval_; }
+    public global::BELNEZA.Surface.ContourProp.Types.GridType GridType {
+      get { return gridType_; }
       set {
-        interval_ = value;
-        SetHasInterval();
+        gridType_ = value;
+        _hasBits1 |= 4;
       }
     }
-    /// <summary>Gets whether the interval field is set</summary>
+    /// <summary>Gets whether the "gridType" field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public bool HasInterval() {
-      return (_has_bits_[0] & 32) != 0;
+    public bool HasGridType() {
+      return (_hasBits1 & 4) != 0;
     }
-    /// <summary>Clears the value of the interval field</summary>
+    /// <summary>Clears the value of the "gridType" field</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public void ClearInterval() {
-      interval_ = 0D;
-      ClearHasInterval();
-    }
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    private void SetHasInterval() {
-      _has_bits_[0] |= 32;
-    }
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    private void ClearHasInterval() {
-      _has_bits_[0] &= 223;
+    public void ClearGridType() {
+      gridType_ = global::BELNEZA.Surface.ContourProp.Types.GridType.TriGrid;
+      _hasBits1 &= ~4;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override bool Equals(object other) {
-      return Equals(other as ContourAlgoParam);
+      return Equals(other as ContourProp);
     }
 
+    /// <summary>
+    /// Compares values only, not presence. An unset field and one explicitly set to the same
+    /// default compare equal.
+    /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public bool Equals(ContourAlgoParam other) {
+    public bool Equals(ContourProp other) {
       if (ReferenceEquals(other, null)) {
         return false;
       }
       if (ReferenceEquals(other, this)) {
         return true;
       }
-      // Only values are compared, so a field set to its default equals the same field left unset.
-      if (AlgoType != other.AlgoType) return false;
-      if (Rows != other.Rows) return false;
-      if (Cols != other.Cols) return false;
-      if (!MinVal.Equals(other.MinVal)) return false;
-      if (!MaxVal.Equals(other.MaxVal)) return false;
-      if (!Interval.Equals(other.Interval)) return false;
+      // Fields are compared in declaration order, and the first difference returns false.
+      if (Visiable != other.Visiable) return false;
+      if (!object.Equals(AlgoPara, other.AlgoPara)) return false;
+      if (!object.Equals(MarkProp, other.MarkProp)) return false;
+      if (MarkStep != other.MarkStep) return false;
+      if (Type != other.Type) return false;
+      if (!object.Equals(Colorbar, other.Colorbar)) return false;
+      if (ShowLine != other.ShowLine) return false;
+      if (ShowArea != other.ShowArea) return false;
+      if (ShowPoint != other.ShowPoint) return false;
+      if (ShowHILOPoint != other.ShowHILOPoint) return false;
+      if (SurfaceType != other.SurfaceType) return false;
+      if (TrendType != other.TrendType) return false;
+      if (ShowCtrLine != other.ShowCtrLine) return false;
+      if (GridType != other.GridType) return false;
       return true;
     }
 
+    /// <summary>
+    /// XOR of the hashes of all fields, present or not, starting from 1.
+    /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      hash ^= AlgoType.GetHashCode();
-      hash ^= Rows.GetHashCode();
-      hash ^= Cols.GetHashCode();
-      hash ^= MinVal.GetHashCode();
-      hash ^= MaxVal.GetHashCode();
-      hash ^= Interval.GetHashCode();
+      // Hashing ignores presence as Equals does, so two equal messages differing only in presence
+      // hash alike.
+      hash ^= Visiable.GetHashCode();
+      if (algoPara_ != null) hash ^= AlgoPara.GetHashCode();
+      if (markProp_ != null) hash ^= MarkProp.GetHashCode();
+      hash ^= MarkStep.GetHashCode();
+      hash ^= Type.GetHashCode();
+      if (colorbar_ != null) hash ^= Colorbar.GetHashCode();
+      hash ^= ShowLine.GetHashCode();
+      hash ^= ShowArea.GetHashCode();
+      hash ^= ShowPoint.GetHashCode();
+      hash ^= ShowHILOPoint.GetHashCode();
+      hash ^= SurfaceType.GetHashCode();
+      hash ^= TrendType.GetHashCode();
+      hash ^= ShowCtrLine.GetHashCode();
+      hash ^= GridType.GetHashCode();
       return hash;
     }
 
@@ -357,128 +470,272 @@ namespace BELNEZA.Surface {
       return pb::JsonFormatter.ToDiagnosticString(this);
     }
 
+    /// <summary>
+    /// Each tag equals the field number shifted left by 3, ORed with the wire type. For example,
+    /// field 2 holds a length-delimited message: (2&lt;&lt;3)|2 = 18, and field 14 holds a varint:
+    /// (14&lt;&lt;3)|0 = 112. Absent fields are skipped, so an empty message writes nothing.
+    /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void WriteTo(pb::CodedOutputStream output) {
-      // A field is written only when its has bit is set. An explicit zero is still encoded, while
-      // a fresh instance writes nothing.
-      if (HasAlgoType()) {
+      if (HasVisiable()) {
         output.WriteRawTag(8);
-        output.WriteEnum((int) AlgoType);
+        output.WriteBool(Visiable);
       }
-      if (HasRows()) {
-        output.WriteRawTag(16);
-        output.WriteUInt32(Rows);
+      if (algoPara_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(AlgoPara);
       }
-      if (HasCols()) {
-        output.WriteRawTag(24);
-        output.WriteUInt32(Cols);
+      if (markProp_ != null) {
+        output.WriteRawTag(26);
+        output.WriteMessage(MarkProp);
       }
-      if (HasMinVal()) {
-        // Tag 33 is field 4 with wire type 1 (4 << 3 | 1), a fixed 8-byte double. Tags 41 and 49
-        // follow the same rule for fields 5 and 6.
-        output.WriteRawTag(33);
-        output.WriteDouble(MinVal);
+      if (HasMarkStep()) {
+        output.WriteRawTag(32);
+        output.WriteUInt32(MarkStep);
       }
-      if (HasMaxVal()) {
-        output.WriteRawTag(41);
-        output.WriteDouble(MaxVal);
+      if (HasType()) {
+        output.WriteRawTag(40);
+        output.WriteEnum((int) Type);
       }
-      if (HasInterval()) {
-        output.WriteRawTag(49);
-        output.WriteDouble(Interval);
+      if (colorbar_ != null) {
+        output.WriteRawTag(50);
+        output.WriteMessage(Colorbar);
+      }
+      if (HasShowLine()) {
+        output.WriteRawTag(56);
+        output.WriteBool(ShowLine);
+      }
+      if (HasShowArea()) {
+        output.WriteRawTag(64);
+        output.WriteBool(ShowArea);
+      }
+      if (HasShowPoint()) {
+        output.WriteRawTag(72);
+        output.WriteBool(ShowPoint);
+      }
+      if (HasShowHILOPoint()) {
+        output.WriteRawTag(80);
+        output.WriteBool(ShowHILOPoint);
+      }
+      if (HasSurfaceType()) {
+        output.WriteRawTag(88);
+        output.WriteEnum((int) SurfaceType);
+      }
+      if (HasTrendType()) {
+        output.WriteRawTag(96);
+        output.WriteInt32(TrendType);
+      }
+      if (HasShowCtrLine()) {
+        output.WriteRawTag(104);
+        output.WriteBool(ShowCtrLine);
+      }
+      if (HasGridType()) {
+        output.WriteRawTag(112);
+        output.WriteEnum((int) GridType);
       }
     }
 
+    /// <summary>
+    /// Must count exactly the fields WriteTo writes. A mismatch corrupts the length prefix when
+    /// this message is nested in another.
+    /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int CalculateSize() {
       int size = 0;
-      if (HasAlgoType()) {
-        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) AlgoType);
+      if (HasVisiable()) {
+        // One byte for the tag, since every field number here is below 16, plus one byte for the
+        // bool varint.
+        size += 1 + 1;
       }
-      if (HasRows()) {
-        // Rows and cols are varints. A value of 300 takes 2 bytes, so the field costs 1 + 2 = 3
-        // bytes.
-        size += 1 + pb::CodedOutputStream.ComputeUInt32Size(Rows);
+      if (algoPara_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(AlgoPara);
       }
-      if (HasCols()) {
-        size += 1 + pb::CodedOutputStream.ComputeUInt32Size(Cols);
+      if (markProp_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(MarkProp);
       }
-      if (HasMinVal()) {
-        // One tag byte plus the fixed 8 bytes of a double, whatever the value.
-        size += 1 + 8;
+      if (HasMarkStep()) {
+        // Unsigned varint, 1 to 5 bytes. For example, 300 takes 2 bytes.
+        size += 1 + pb::CodedOutputStream.ComputeUInt32Size(MarkStep);
       }
-      if (HasMaxVal()) {
-        size += 1 + 8;
+      if (HasType()) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
       }
-      if (HasInterval()) {
-        size += 1 + 8;
+      if (colorbar_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Colorbar);
+      }
+      if (HasShowLine()) {
+        size += 1 + 1;
+      }
+      if (HasShowArea()) {
+        size += 1 + 1;
+      }
+      if (HasShowPoint()) {
+        size += 1 + 1;
+      }
+      if (HasShowHILOPoint()) {
+        size += 1 + 1;
+      }
+      if (HasSurfaceType()) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SurfaceType);
+      }
+      if (HasTrendType()) {
+        // A negative int32 is sign-extended to 10 bytes on the wire.
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(TrendType);
+      }
+      if (HasShowCtrLine()) {
+        size += 1 + 1;
+      }
+      if (HasGridType()) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) GridType);
       }
       return size;
     }
 
+    /// <summary>
+    /// Present scalars overwrite the current values. Nested messages merge field by field into an
+    /// existing instance, creating one first if it is null. A null argument is a no-op.
+    /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public void MergeFrom(ContourAlgoParam other) {
+    public void MergeFrom(ContourProp other) {
       if (other == null) {
         return;
       }
-      // Only fields set in other overwrite this one. Unset fields leave the current values as they
-      // are.
-      if (other.HasAlgoType()) {
-        AlgoType = other.AlgoType;
+      if (other.HasVisiable()) {
+        Visiable = other.Visiable;
       }
-      if (other.HasRows()) {
-        Rows = other.Rows;
+      if (other.algoPara_ != null) {
+        // The private field is allocated before calling through the property so that MergeFrom
+        // never runs on null.
+        if (algoPara_ == null) {
+          algoPara_ = new global::BELNEZA.Surface.ContourAlgoParam();
+        }
+        AlgoPara.MergeFrom(other.AlgoPara);
       }
-      if (other.HasCols()) {
-        Cols = other.Cols;
+      if (other.markProp_ != null) {
+        if (markProp_ == null) {
+          markProp_ = new global::BELNEZA.Surface.ValueMarkProp();
+        }
+        MarkProp.MergeFrom(other.MarkProp);
       }
-      if (other.HasMinVal()) {
-        MinVal = other.MinVal;
+      if (other.HasMarkStep()) {
+        MarkStep = other.MarkStep;
       }
-      if (other.HasMaxVal()) {
-        MaxVal = other.MaxVal;
+      if (other.HasType()) {
+        Type = other.Type;
       }
-      if (other.HasInterval()) {
-        Interval = other.Interval;
+      if (other.colorbar_ != null) {
+        if (colorbar_ == null) {
+          colorbar_ = new global::BELNEZA.Rendering.ColorBarData();
+        }
+        Colorbar.MergeFrom(other.Colorbar);
+      }
+      if (other.HasShowLine()) {
+        ShowLine = other.ShowLine;
+      }
+      if (other.HasShowArea()) {
+        ShowArea = other.ShowArea;
+      }
+      if (other.HasShowPoint()) {
+        ShowPoint = other.ShowPoint;
+      }
+      if (other.HasShowHILOPoint()) {
+        ShowHILOPoint = other.ShowHILOPoint;
+      }
+      if (other.HasSurfaceType()) {
+        SurfaceType = other.SurfaceType;
+      }
+      if (other.HasTrendType()) {
+        TrendType = other.TrendType;
+      }
+      if (other.HasShowCtrLine()) {
+        ShowCtrLine = other.ShowCtrLine;
+      }
+      if (other.HasGridType()) {
+        GridType = other.GridType;
       }
     }
 
+    /// <summary>
+    /// Reads tags until 0, which marks end of input. A repeated field uses its last value, and
+    /// repeated nested messages merge together.
+    /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void MergeFrom(pb::CodedInputStream input) {
       uint tag;
-      // A tag of 0 means the end of input.
       while ((tag = input.ReadTag()) != 0) {
         switch(tag) {
+          // Unknown tags, including known field numbers arriving with an unexpected wire type, are
+          // skipped and dropped. They are not kept for re-serialization.
           default:
-            // Unknown fields are skipped and dropped, so writing the message again leaves them
-            // out.
             input.SkipLastField();
             break;
           case 8: {
-            // The integer read is cast without a range check, so a value outside the four named
-            // members is kept as a bare number.
-            AlgoType = (global::BELNEZA.Surface.ContourAlgoParam.Types.AlgoType) input.ReadEnum();
+            Visiable = input.ReadBool();
             break;
           }
-          case 16: {
-            // Going through the setter marks the field as set even when the wire value is 0.
-            Rows = input.ReadUInt32();
+          case 18: {
+            if (algoPara_ == null) {
+              algoPara_ = new global::BELNEZA.Surface.ContourAlgoParam();
+            }
+            input.ReadMessage(algoPara_);
             break;
           }
-          case 24: {
-            Cols = input.ReadUInt32();
+          case 26: {
+            if (markProp_ == null) {
+              markProp_ = new global::BELNEZA.Surface.ValueMarkProp();
+            }
+            input.ReadMessage(markProp_);
             break;
           }
-          case 33: {
-            MinVal = input.ReadDouble();
+          case 32: {
+            MarkStep = input.ReadUInt32();
             break;
           }
-          case 41: {
-            MaxVal = input.ReadDouble();
+          case 40: {
+            // The integer is cast without a range check, so numbers outside FillType survive as
+            // undeclared enum values.
+            Type = (global::BELNEZA.Surface.ContourProp.Types.FillType) input.ReadEnum();
             break;
           }
-          case 49: {
-            Interval = input.ReadDouble();
+          case 50: {
+            if (colorbar_ == null) {
+              colorbar_ = new global::BELNEZA.Rendering.ColorBarData();
+            }
+            input.ReadMessage(colorbar_);
+            break;
+          }
+          case 56: {
+            ShowLine = input.ReadBool();
+            break;
+          }
+          case 64: {
+            ShowArea = input.ReadBool();
+            break;
+          }
+          case 72: {
+            ShowPoint = input.ReadBool();
+            break;
+          }
+          case 80: {
+            ShowHILOPoint = input.ReadBool();
+            break;
+          }
+          case 88: {
+            // The value is cast unchecked in the same way as Type.
+            SurfaceType = (global::BELNEZA.Surface.ContourProp.Types.SurfaceType) input.ReadEnum();
+            break;
+          }
+          case 96: {
+            TrendType = input.ReadInt32();
+            break;
+          }
+          case 104: {
+            ShowCtrLine = input.ReadBool();
+            break;
+          }
+          case 112: {
+            // The value is cast unchecked in the same way as Type.
+            GridType = (global::BELNEZA.Surface.ContourProp.Types.GridType) input.ReadEnum();
             break;
           }
         }
@@ -486,25 +743,30 @@ namespace BELNEZA.Surface {
     }
 
     #region Nested types
-    /// <summary>Container for nested types declared in the ContourAlgoParam message type.</summary>
+    /// <summary>Container for nested types declared in the ContourProp message type.</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static class Types {
       /// <summary>
-      ///等值线插值算法 
+      /// The zero member is the default whenever the field is unset.
       /// </summary>
-      public enum AlgoType {
-        /// <summary>
-        /// Value 0 is also what ClearAlgoType restores.
-        /// </summary>
-        [pbr::OriginalName("MinCurvature")] MinCurvature = 0,
-        [pbr::OriginalName("MinTensile")] MinTensile = 1,
-        [pbr::OriginalName("RadialFunction")] RadialFunction = 2,
-        [pbr::OriginalName("TriangleNet")] TriangleNet = 3,
+      public enum FillType {
+        [pbr::OriginalName("Area")] Area = 0,
+        [pbr::OriginalName("Net")] Net = 1,
       }
-
+      public enum SurfaceType {
+        [pbr::OriginalName("DataValue")] DataValue = 0,
+        [pbr::OriginalName("Trend")] Trend = 1,
+      }
+      public enum GridType {
+        [pbr::OriginalName("TriGrid")] TriGrid = 0,
+        [pbr::OriginalName("RectGrid")] RectGrid = 1,
+      }
     }
     #endregion
 
   }
+  #endregion
+
 }
-#endregion
+
+#endregion Designer generated code
